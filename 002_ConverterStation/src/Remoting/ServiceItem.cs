@@ -1,0 +1,14 @@
+using System;
+using IConverterPDF;
+
+namespace ConverterStation.Remoting
+{
+    /// <summary>
+    /// Pairs a remote converter object with a GUID identifying it.
+    /// </summary>
+    public class ServiceItem
+    {
+        public RemConverterPDFObject RemotingSerivce { get; set; }
+        public Guid ServiceID { get; set; }
+    }
+}
