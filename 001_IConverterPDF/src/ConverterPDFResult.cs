@@ -30,7 +30,9 @@ namespace IConverterPDF
         Crop,
         Seccess,
         Error,
-        PageTOImage
+        PageTOImage,
+        Start,
+        Progress
     }
 
     #region struct ServiceInfo
