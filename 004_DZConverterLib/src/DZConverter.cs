@@ -19,7 +19,7 @@ using System.Drawing.Imaging;
 using pdftron.SDF;
 using System.Diagnostics;
 using System.Data;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using ImageFields;
 using System.Linq.Expressions;
 

@@ -1,6 +1,6 @@
 namespace RalriLor {
-    using System.Data.Objects;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.EntityClient;
     
     public partial class RalriLor_Entities : ObjectContext {
         /// <summary>

@@ -5,8 +5,8 @@ namespace RalriLor
 	/// </summary>
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
 	[global::System.Serializable()]
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RalriLor_Model", Name="TR_ATTACH_FILE")]
-	public partial class TR_ATTACH_FILE : global::System.Data.Objects.DataClasses.EntityObject
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RalriLor_Model", Name="TR_ATTACH_FILE")]
+	public partial class TR_ATTACH_FILE : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
 		
@@ -34,7 +34,7 @@ namespace RalriLor
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public int idx
 		{
@@ -52,7 +52,7 @@ namespace RalriLor
 					this.ReportPropertyChanging("idx");
 					// Reassigning a key member on an entity that the context already tracks is
 					// refused by Entity Framework; set keys before attaching or adding.
-					this._idx = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					this._idx = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					this.ReportPropertyChanged("idx");
 					this.OnidxChanged();
 				}
@@ -68,7 +68,7 @@ namespace RalriLor
     	/// <summary>
     	/// No Metadata Documentation available.
     	/// </summary>
-    	[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+    	[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
     	[global::System.Runtime.Serialization.DataMemberAttribute()]
     	public global::System.Guid id
     	{
@@ -82,7 +82,7 @@ namespace RalriLor
     			{
     				this.OnidChanging(value);
     				this.ReportPropertyChanging("id");
-    				this._id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+    				this._id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
     				this.ReportPropertyChanged("id");
     				this.OnidChanged();
     			}
@@ -95,7 +95,7 @@ namespace RalriLor
     	/// <summary>
     	/// No Metadata Documentation available.
     	/// </summary>
-    	[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+    	[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
     	[global::System.Runtime.Serialization.DataMemberAttribute()]
     	public string attach_url
     	{
@@ -111,7 +111,7 @@ namespace RalriLor
     				this.ReportPropertyChanging("attach_url");
     				// The false flag makes a null value throw, because attach_url is a
     				// non-nullable key member.
-    				this._attach_url = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+    				this._attach_url = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
     				this.ReportPropertyChanged("attach_url");
     				this.Onattach_urlChanged();
     			}
@@ -125,7 +125,7 @@ namespace RalriLor
     	/// <summary>
     	/// No Metadata Documentation available.
     	/// </summary>
-    	[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+    	[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     	[global::System.Runtime.Serialization.DataMemberAttribute()]
     	public string file_name
     	{
@@ -140,7 +140,7 @@ namespace RalriLor
     			this.Onfile_nameChanging(value);
     			this.ReportPropertyChanging("file_name");
     			// The true flag allows null here, matching IsNullable=true on file_name.
-    			this._file_name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+    			this._file_name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
     			this.ReportPropertyChanged("file_name");
     			this.Onfile_nameChanged();
     		}
@@ -153,7 +153,7 @@ namespace RalriLor
     	/// <summary>
     	/// No Metadata Documentation available.
     	/// </summary>
-    	[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+    	[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     	[global::System.Runtime.Serialization.DataMemberAttribute()]
     	public string created_by
     	{
@@ -165,7 +165,7 @@ namespace RalriLor
     		{
     			this.Oncreated_byChanging(value);
     			this.ReportPropertyChanging("created_by");
-    			this._created_by = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+    			this._created_by = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
     			this.ReportPropertyChanged("created_by");
     			this.Oncreated_byChanged();
     		}
@@ -178,7 +178,7 @@ namespace RalriLor
     	/// <summary>
     	/// No Metadata Documentation available.
     	/// </summary>
-    	[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+    	[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     	[global::System.Runtime.Serialization.DataMemberAttribute()]
     	public global::System.Nullable<global::System.DateTime> created_date
     	{
@@ -191,7 +191,7 @@ namespace RalriLor
     			this.Oncreated_dateChanging(value);
     			this.ReportPropertyChanging("created_date");
     			// A null created_date is stored as is; no default date is filled in.
-    			this._created_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+    			this._created_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
     			this.ReportPropertyChanged("created_date");
     			this.Oncreated_dateChanged();
     		}

@@ -5,8 +5,8 @@ namespace RalriLor
 	/// </summary>
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
 	[global::System.Serializable()]
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RalriLor_Model", Name="TR_COMMENT")]
-	public partial class TR_COMMENT : global::System.Data.Objects.DataClasses.EntityObject
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RalriLor_Model", Name="TR_COMMENT")]
+	public partial class TR_COMMENT : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
 		
@@ -40,7 +40,7 @@ namespace RalriLor
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public int id
 		{
@@ -54,7 +54,7 @@ namespace RalriLor
 				{
 					this.OnidChanging(value);
 					this.ReportPropertyChanging("id");
-					this._id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					this._id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					this.ReportPropertyChanged("id");
 					this.OnidChanged();
 				}
@@ -72,7 +72,7 @@ namespace RalriLor
     	/// <summary>
     	/// No Metadata Documentation available.
     	/// </summary>
-    	[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+    	[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
     	[global::System.Runtime.Serialization.DataMemberAttribute()]
     	public global::System.Guid doc_id
     	{
@@ -86,7 +86,7 @@ namespace RalriLor
     			{
     				this.Ondoc_idChanging(value);
     				this.ReportPropertyChanging("doc_id");
-    				this._doc_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+    				this._doc_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
     				this.ReportPropertyChanged("doc_id");
     				this.Ondoc_idChanged();
     			}
@@ -100,7 +100,7 @@ namespace RalriLor
     	/// <summary>
     	/// No Metadata Documentation available.
     	/// </summary>
-    	[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+    	[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     	[global::System.Runtime.Serialization.DataMemberAttribute()]
     	public global::System.Nullable<int> trans_id
     	{
@@ -113,7 +113,7 @@ namespace RalriLor
     			// trans_id is optional; null and zero are different stored values.
     			this.Ontrans_idChanging(value);
     			this.ReportPropertyChanging("trans_id");
-    			this._trans_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+    			this._trans_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
     			this.ReportPropertyChanged("trans_id");
     			this.Ontrans_idChanged();
     		}
@@ -125,7 +125,7 @@ namespace RalriLor
     	/// <summary>
     	/// No Metadata Documentation available.
     	/// </summary>
-    	[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+    	[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
     	[global::System.Runtime.Serialization.DataMemberAttribute()]
     	public string comment
     	{
@@ -141,7 +141,7 @@ namespace RalriLor
     				this.ReportPropertyChanging("comment");
     				// A null comment throws here, since the key member is non-nullable; an empty
     				// string is accepted.
-    				this._comment = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+    				this._comment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
     				this.ReportPropertyChanged("comment");
     				this.OncommentChanged();
     			}
@@ -154,7 +154,7 @@ namespace RalriLor
     	/// <summary>
     	/// No Metadata Documentation available.
     	/// </summary>
-    	[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+    	[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
     	[global::System.Runtime.Serialization.DataMemberAttribute()]
     	public string created_by
     	{
@@ -168,7 +168,7 @@ namespace RalriLor
     			{
     				this.Oncreated_byChanging(value);
     				this.ReportPropertyChanging("created_by");
-    				this._created_by = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+    				this._created_by = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
     				this.ReportPropertyChanged("created_by");
     				this.Oncreated_byChanged();
     			}
@@ -181,7 +181,7 @@ namespace RalriLor
     	/// <summary>
     	/// No Metadata Documentation available.
     	/// </summary>
-    	[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+    	[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
     	[global::System.Runtime.Serialization.DataMemberAttribute()]
     	public global::System.DateTime created_date
     	{
@@ -199,7 +199,7 @@ namespace RalriLor
     				this.ReportPropertyChanging("created_date");
     				// DateTime.MinValue is a valid value here, but whether the database column
     				// accepts it depends on the column type.
-    				this._created_date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+    				this._created_date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
     				this.ReportPropertyChanged("created_date");
     				this.Oncreated_dateChanged();
     			}
@@ -213,7 +213,7 @@ namespace RalriLor
     	/// <summary>
     	/// No Metadata Documentation available.
     	/// </summary>
-    	[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+    	[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     	[global::System.Runtime.Serialization.DataMemberAttribute()]
     	public global::System.Nullable<int> depth
     	{
@@ -227,7 +227,7 @@ namespace RalriLor
     			// top-level comments need no parent.
     			this.OndepthChanging(value);
     			this.ReportPropertyChanging("depth");
-    			this._depth = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+    			this._depth = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
     			this.ReportPropertyChanged("depth");
     			this.OndepthChanged();
     		}
@@ -240,7 +240,7 @@ namespace RalriLor
     	/// <summary>
     	/// No Metadata Documentation available.
     	/// </summary>
-    	[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+    	[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     	[global::System.Runtime.Serialization.DataMemberAttribute()]
     	public global::System.Nullable<int> parent_id
     	{
@@ -254,7 +254,7 @@ namespace RalriLor
     			// here checks that the parent exists or shares the same doc_id.
     			this.Onparent_idChanging(value);
     			this.ReportPropertyChanging("parent_id");
-    			this._parent_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+    			this._parent_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
     			this.ReportPropertyChanged("parent_id");
     			this.Onparent_idChanged();
     		}

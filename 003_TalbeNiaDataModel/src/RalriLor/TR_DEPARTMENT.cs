@@ -5,8 +5,8 @@ namespace RalriLor
 	/// </summary>
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
 	[global::System.Serializable()]
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RalriLor_Model", Name="TR_DEPARTMENT")]
-	public partial class TR_DEPARTMENT : global::System.Data.Objects.DataClasses.EntityObject
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RalriLor_Model", Name="TR_DEPARTMENT")]
+	public partial class TR_DEPARTMENT : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
 		
@@ -27,7 +27,7 @@ namespace RalriLor
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string name
 		{
@@ -44,7 +44,7 @@ namespace RalriLor
 					this.OnnameChanging(value);
 					this.ReportPropertyChanging("name");
 					// A null name throws because it is the non-nullable key.
-					this._name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+					this._name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 					this.ReportPropertyChanged("name");
 					this.OnnameChanged();
 				}
@@ -58,7 +58,7 @@ namespace RalriLor
     	/// <summary>
     	/// No Metadata Documentation available.
     	/// </summary>
-    	[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+    	[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     	[global::System.Runtime.Serialization.DataMemberAttribute()]
     	public string category
     	{
@@ -70,7 +70,7 @@ namespace RalriLor
     		{
     			this.OncategoryChanging(value);
     			this.ReportPropertyChanging("category");
-    			this._category = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+    			this._category = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
     			this.ReportPropertyChanged("category");
     			this.OncategoryChanged();
     		}
@@ -84,7 +84,7 @@ namespace RalriLor
     	/// <summary>
     	/// No Metadata Documentation available.
     	/// </summary>
-    	[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+    	[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     	[global::System.Runtime.Serialization.DataMemberAttribute()]
     	public string alias
     	{
@@ -96,7 +96,7 @@ namespace RalriLor
     		{
     			this.OnaliasChanging(value);
     			this.ReportPropertyChanging("alias");
-    			this._alias = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+    			this._alias = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
     			this.ReportPropertyChanged("alias");
     			this.OnaliasChanged();
     		}
@@ -109,7 +109,7 @@ namespace RalriLor
     	/// <summary>
     	/// No Metadata Documentation available.
     	/// </summary>
-    	[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+    	[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     	[global::System.Runtime.Serialization.DataMemberAttribute()]
     	public global::System.Nullable<int> TreeViewSequence
     	{
@@ -123,7 +123,7 @@ namespace RalriLor
     			// without a value go.
     			this.OnTreeViewSequenceChanging(value);
     			this.ReportPropertyChanging("TreeViewSequence");
-    			this._TreeViewSequence = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+    			this._TreeViewSequence = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
     			this.ReportPropertyChanged("TreeViewSequence");
     			this.OnTreeViewSequenceChanged();
     		}

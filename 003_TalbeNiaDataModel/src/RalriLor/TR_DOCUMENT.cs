@@ -5,8 +5,8 @@ namespace RalriLor
 	/// </summary>
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
 	[global::System.Serializable()]
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RalriLor_Model", Name="TR_DOCUMENT")]
-	public partial class TR_DOCUMENT : global::System.Data.Objects.DataClasses.EntityObject
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RalriLor_Model", Name="TR_DOCUMENT")]
+	public partial class TR_DOCUMENT : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
 		
@@ -33,7 +33,7 @@ namespace RalriLor
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Guid doc_id
 		{
@@ -49,7 +49,7 @@ namespace RalriLor
 				{
 					this.Ondoc_idChanging(value);
 					this.ReportPropertyChanging("doc_id");
-					this._doc_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+					this._doc_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
 					this.ReportPropertyChanged("doc_id");
 					this.Ondoc_idChanged();
 				}
@@ -63,7 +63,7 @@ namespace RalriLor
     	/// <summary>
     	/// No Metadata Documentation available.
     	/// </summary>
-    	[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+    	[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
     	[global::System.Runtime.Serialization.DataMemberAttribute()]
     	public string slip_no
     	{
@@ -78,7 +78,7 @@ namespace RalriLor
     				this.Onslip_noChanging(value);
     				this.ReportPropertyChanging("slip_no");
     				// An empty slip_no passes this check; only null is refused.
-    				this._slip_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+    				this._slip_no = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
     				this.ReportPropertyChanged("slip_no");
     				this.Onslip_noChanged();
     			}
@@ -92,7 +92,7 @@ namespace RalriLor
     	/// <summary>
     	/// No Metadata Documentation available.
     	/// </summary>
-    	[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+    	[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
     	[global::System.Runtime.Serialization.DataMemberAttribute()]
     	public global::System.Guid document_item_id
     	{
@@ -106,7 +106,7 @@ namespace RalriLor
     			{
     				this.Ondocument_item_idChanging(value);
     				this.ReportPropertyChanging("document_item_id");
-    				this._document_item_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+    				this._document_item_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
     				this.ReportPropertyChanged("document_item_id");
     				this.Ondocument_item_idChanged();
     			}
@@ -120,7 +120,7 @@ namespace RalriLor
     	/// <summary>
     	/// No Metadata Documentation available.
     	/// </summary>
-    	[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+    	[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     	[global::System.Runtime.Serialization.DataMemberAttribute()]
     	public string document_no
     	{
@@ -134,7 +134,7 @@ namespace RalriLor
     			// changed on a tracked entity.
     			this.Ondocument_noChanging(value);
     			this.ReportPropertyChanging("document_no");
-    			this._document_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+    			this._document_no = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
     			this.ReportPropertyChanged("document_no");
     			this.Ondocument_noChanged();
     		}
@@ -147,7 +147,7 @@ namespace RalriLor
     	/// <summary>
     	/// No Metadata Documentation available.
     	/// </summary>
-    	[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+    	[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     	[global::System.Runtime.Serialization.DataMemberAttribute()]
     	public string description
     	{
@@ -159,7 +159,7 @@ namespace RalriLor
     		{
     			this.OndescriptionChanging(value);
     			this.ReportPropertyChanging("description");
-    			this._description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+    			this._description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
     			this.ReportPropertyChanged("description");
     			this.OndescriptionChanged();
     		}
@@ -173,7 +173,7 @@ namespace RalriLor
     	/// <summary>
     	/// No Metadata Documentation available.
     	/// </summary>
-    	[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+    	[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     	[global::System.Runtime.Serialization.DataMemberAttribute()]
     	public string rev_no
     	{
@@ -186,7 +186,7 @@ namespace RalriLor
     			// rev_no is a string, so revisions compare as text, not as numbers.
     			this.Onrev_noChanging(value);
     			this.ReportPropertyChanging("rev_no");
-    			this._rev_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+    			this._rev_no = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
     			this.ReportPropertyChanged("rev_no");
     			this.Onrev_noChanged();
     		}
@@ -198,7 +198,7 @@ namespace RalriLor
     	/// <summary>
     	/// No Metadata Documentation available.
     	/// </summary>
-    	[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+    	[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     	[global::System.Runtime.Serialization.DataMemberAttribute()]
     	public string pdf_url
     	{
@@ -212,7 +212,7 @@ namespace RalriLor
     			// columns; setting one does not touch the others.
     			this.Onpdf_urlChanging(value);
     			this.ReportPropertyChanging("pdf_url");
-    			this._pdf_url = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+    			this._pdf_url = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
     			this.ReportPropertyChanged("pdf_url");
     			this.Onpdf_urlChanged();
     		}
@@ -226,7 +226,7 @@ namespace RalriLor
     	/// <summary>
     	/// No Metadata Documentation available.
     	/// </summary>
-    	[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+    	[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     	[global::System.Runtime.Serialization.DataMemberAttribute()]
     	public string markup_url
     	{
@@ -238,7 +238,7 @@ namespace RalriLor
     		{
     			this.Onmarkup_urlChanging(value);
     			this.ReportPropertyChanging("markup_url");
-    			this._markup_url = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+    			this._markup_url = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
     			this.ReportPropertyChanged("markup_url");
     			this.Onmarkup_urlChanged();
     		}
@@ -250,7 +250,7 @@ namespace RalriLor
     	/// <summary>
     	/// No Metadata Documentation available.
     	/// </summary>
-    	[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+    	[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     	[global::System.Runtime.Serialization.DataMemberAttribute()]
     	public string sharepoint_itemid
     	{
@@ -264,7 +264,7 @@ namespace RalriLor
     			// linked.
     			this.Onsharepoint_itemidChanging(value);
     			this.ReportPropertyChanging("sharepoint_itemid");
-    			this._sharepoint_itemid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+    			this._sharepoint_itemid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
     			this.ReportPropertyChanged("sharepoint_itemid");
     			this.Onsharepoint_itemidChanged();
     		}
@@ -278,7 +278,7 @@ namespace RalriLor
     	/// <summary>
     	/// No Metadata Documentation available.
     	/// </summary>
-    	[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+    	[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     	[global::System.Runtime.Serialization.DataMemberAttribute()]
     	public string result_pdf_url
     	{
@@ -290,7 +290,7 @@ namespace RalriLor
     		{
     			this.Onresult_pdf_urlChanging(value);
     			this.ReportPropertyChanging("result_pdf_url");
-    			this._result_pdf_url = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+    			this._result_pdf_url = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
     			this.ReportPropertyChanged("result_pdf_url");
     			this.Onresult_pdf_urlChanged();
     		}
@@ -303,7 +303,7 @@ namespace RalriLor
     	/// <summary>
     	/// No Metadata Documentation available.
     	/// </summary>
-    	[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+    	[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     	[global::System.Runtime.Serialization.DataMemberAttribute()]
     	public string result
     	{
@@ -317,7 +317,7 @@ namespace RalriLor
     			// on it.
     			this.OnresultChanging(value);
     			this.ReportPropertyChanging("result");
-    			this._result = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+    			this._result = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
     			this.ReportPropertyChanged("result");
     			this.OnresultChanged();
     		}

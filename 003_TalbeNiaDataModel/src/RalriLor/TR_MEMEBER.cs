@@ -5,8 +5,8 @@ namespace RalriLor
 	/// </summary>
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
 	[global::System.Serializable()]
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RalriLor_Model", Name="TR_MEMEBER")]
-	public partial class TR_MEMEBER : global::System.Data.Objects.DataClasses.EntityObject
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RalriLor_Model", Name="TR_MEMEBER")]
+	public partial class TR_MEMEBER : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
 		
@@ -27,7 +27,7 @@ namespace RalriLor
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string id
 		{
@@ -44,7 +44,7 @@ namespace RalriLor
 					this.OnidChanging(value);
 					this.ReportPropertyChanging("id");
 					// A null id throws because the key is non-nullable.
-					this._id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+					this._id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 					this.ReportPropertyChanged("id");
 					this.OnidChanged();
 				}
@@ -58,7 +58,7 @@ namespace RalriLor
     	/// <summary>
     	/// No Metadata Documentation available.
     	/// </summary>
-    	[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+    	[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     	[global::System.Runtime.Serialization.DataMemberAttribute()]
     	public string dept
     	{
@@ -71,7 +71,7 @@ namespace RalriLor
     			// dept is free text; nothing here links it to a TR_DEPARTMENT name.
     			this.OndeptChanging(value);
     			this.ReportPropertyChanging("dept");
-    			this._dept = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+    			this._dept = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
     			this.ReportPropertyChanged("dept");
     			this.OndeptChanged();
     		}
@@ -85,7 +85,7 @@ namespace RalriLor
     	/// <summary>
     	/// No Metadata Documentation available.
     	/// </summary>
-    	[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+    	[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     	[global::System.Runtime.Serialization.DataMemberAttribute()]
     	public string name
     	{
@@ -97,7 +97,7 @@ namespace RalriLor
     		{
     			this.OnnameChanging(value);
     			this.ReportPropertyChanging("name");
-    			this._name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+    			this._name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
     			this.ReportPropertyChanged("name");
     			this.OnnameChanged();
     		}
@@ -111,7 +111,7 @@ namespace RalriLor
     	/// <summary>
     	/// No Metadata Documentation available.
     	/// </summary>
-    	[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+    	[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     	[global::System.Runtime.Serialization.DataMemberAttribute()]
     	public string occupation
     	{
@@ -123,7 +123,7 @@ namespace RalriLor
     		{
     			this.OnoccupationChanging(value);
     			this.ReportPropertyChanging("occupation");
-    			this._occupation = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+    			this._occupation = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
     			this.ReportPropertyChanged("occupation");
     			this.OnoccupationChanged();
     		}
@@ -135,7 +135,7 @@ namespace RalriLor
     	/// <summary>
     	/// No Metadata Documentation available.
     	/// </summary>
-    	[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+    	[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     	[global::System.Runtime.Serialization.DataMemberAttribute()]
     	public global::System.Nullable<int> actual
     	{
@@ -148,7 +148,7 @@ namespace RalriLor
     			// actual is a nullable int; null is distinct from zero.
     			this.OnactualChanging(value);
     			this.ReportPropertyChanging("actual");
-    			this._actual = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+    			this._actual = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
     			this.ReportPropertyChanged("actual");
     			this.OnactualChanged();
     		}
@@ -161,7 +161,7 @@ namespace RalriLor
     	/// <summary>
     	/// No Metadata Documentation available.
     	/// </summary>
-    	[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+    	[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
     	[global::System.Runtime.Serialization.DataMemberAttribute()]
     	public string email_address
     	{
@@ -174,7 +174,7 @@ namespace RalriLor
     			// No address format is checked before the value is stored.
     			this.Onemail_addressChanging(value);
     			this.ReportPropertyChanging("email_address");
-    			this._email_address = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+    			this._email_address = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
     			this.ReportPropertyChanged("email_address");
     			this.Onemail_addressChanged();
     		}

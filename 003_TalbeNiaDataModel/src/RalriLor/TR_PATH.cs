@@ -5,8 +5,8 @@ namespace RalriLor
 	/// </summary>
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
 	[global::System.Serializable()]
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RalriLor_Model", Name="TR_PATH")]
-	public partial class TR_PATH : global::System.Data.Objects.DataClasses.EntityObject
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RalriLor_Model", Name="TR_PATH")]
+	public partial class TR_PATH : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
 		
@@ -30,7 +30,7 @@ namespace RalriLor
 		/// <summary>
 		/// No Metadata Documentation available.
 		/// </summary>
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public string name
 		{
@@ -46,7 +46,7 @@ namespace RalriLor
 				{
 					this.OnnameChanging(value);
 					this.ReportPropertyChanging("name");
-					this._name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+					this._name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
 					this.ReportPropertyChanged("name");
 					this.OnnameChanged();
 				}
@@ -60,7 +60,7 @@ namespace RalriLor
     	/// <summary>
     	/// No Metadata Documentation available.
     	/// </summary>
-    	[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+    	[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
     	[global::System.Runtime.Serialization.DataMemberAttribute()]
     	public string path
     	{
@@ -75,7 +75,7 @@ namespace RalriLor
     				this.OnpathChanging(value);
     				this.ReportPropertyChanging("path");
     				// A null path throws; an empty string is accepted.
-    				this._path = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+    				this._path = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
     				this.ReportPropertyChanged("path");
     				this.OnpathChanged();
     			}

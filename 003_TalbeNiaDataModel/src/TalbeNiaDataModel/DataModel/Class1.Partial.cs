@@ -1,9 +1,9 @@
 namespace TalbeNiaDataModel.DataModel
 {
-    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalbeNiaModel", Name="DelConverterPDF")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalbeNiaModel", Name="DelConverterPDF")]
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [System.Serializable()]
-    public partial class DelConverterPDF : System.Data.Objects.DataClasses.EntityObject
+    public partial class DelConverterPDF : System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -52,7 +52,7 @@ namespace TalbeNiaDataModel.DataModel
         /// assigning the same Guid again raises no change events.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Guid ID
         {
             get
@@ -73,7 +73,7 @@ namespace TalbeNiaDataModel.DataModel
                     // Changing the key of an entity that is already attached to a context is
                     // rejected by the change tracker, so new IDs should be set before the object
                     // is attached.
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -84,7 +84,7 @@ namespace TalbeNiaDataModel.DataModel
         partial void OnIDChanged();
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String ProjectNo
         {
             get
@@ -97,7 +97,7 @@ namespace TalbeNiaDataModel.DataModel
                 ReportPropertyChanging("ProjectNo");
                 // SetValidValue with false rejects null. Assigning null throws, and the field
                 // keeps its previous value.
-                _ProjectNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _ProjectNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("ProjectNo");
                 OnProjectNoChanged();
             }
@@ -107,7 +107,7 @@ namespace TalbeNiaDataModel.DataModel
         partial void OnProjectNoChanged();
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String PdfUrl
         {
             get
@@ -120,7 +120,7 @@ namespace TalbeNiaDataModel.DataModel
                 ReportPropertyChanging("PdfUrl");
                 // PdfUrl is required in the same way as ProjectNo, so a null source link fails at
                 // assignment instead of at save.
-                _PdfUrl = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _PdfUrl = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("PdfUrl");
                 OnPdfUrlChanged();
             }
@@ -130,7 +130,7 @@ namespace TalbeNiaDataModel.DataModel
         partial void OnPdfUrlChanged();
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String SharepointItemID
         {
             get
@@ -143,7 +143,7 @@ namespace TalbeNiaDataModel.DataModel
                 ReportPropertyChanging("SharepointItemID");
                 // SharepointItemID is a required string; null throws here, but an empty string
                 // passes this check.
-                _SharepointItemID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _SharepointItemID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("SharepointItemID");
                 OnSharepointItemIDChanged();
             }
@@ -153,7 +153,7 @@ namespace TalbeNiaDataModel.DataModel
         partial void OnSharepointItemIDChanged();
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.DateTime CreateDateTime
         {
             get
@@ -166,7 +166,7 @@ namespace TalbeNiaDataModel.DataModel
                 ReportPropertyChanging("CreateDateTime");
                 // CreateDateTime is a non-nullable DateTime, so an unset value stays at
                 // DateTime.MinValue and is stored as such unless the caller assigns one.
-                _CreateDateTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CreateDateTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CreateDateTime");
                 OnCreateDateTimeChanged();
             }
@@ -176,7 +176,7 @@ namespace TalbeNiaDataModel.DataModel
         partial void OnCreateDateTimeChanged();
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.DateTime DeleteTime
         {
             get
@@ -189,7 +189,7 @@ namespace TalbeNiaDataModel.DataModel
                 ReportPropertyChanging("DeleteTime");
                 // DeleteTime has the same rule as CreateDateTime: it is never null and defaults to
                 // DateTime.MinValue.
-                _DeleteTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DeleteTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DeleteTime");
                 OnDeleteTimeChanged();
             }
@@ -199,7 +199,7 @@ namespace TalbeNiaDataModel.DataModel
         partial void OnDeleteTimeChanged();
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 Status
         {
             get
@@ -212,7 +212,7 @@ namespace TalbeNiaDataModel.DataModel
                 ReportPropertyChanging("Status");
                 // Status is stored as a plain Int32 with no range check here, so any integer is
                 // accepted and its meaning is defined by the code that reads it.
-                _Status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Status");
                 OnStatusChanged();
             }
@@ -222,7 +222,7 @@ namespace TalbeNiaDataModel.DataModel
         partial void OnStatusChanged();
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 TotalPages
         {
             get
@@ -235,7 +235,7 @@ namespace TalbeNiaDataModel.DataModel
                 ReportPropertyChanging("TotalPages");
                 // TotalPages and CurrentPage are independent integers. Nothing here keeps
                 // CurrentPage within 0..TotalPages, so callers must keep the two consistent.
-                _TotalPages = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TotalPages = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TotalPages");
                 OnTotalPagesChanged();
             }
@@ -245,7 +245,7 @@ namespace TalbeNiaDataModel.DataModel
         partial void OnTotalPagesChanged();
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Int32 CurrentPage
         {
             get
@@ -259,7 +259,7 @@ namespace TalbeNiaDataModel.DataModel
                 // Progress can be derived from these values. For example, CurrentPage 3 of
                 // TotalPages 12 gives 3 / 12 = 25%. Because TotalPages can be 0, a division here
                 // would need a guard.
-                _CurrentPage = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CurrentPage = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CurrentPage");
                 OnCurrentPageChanged();
             }
@@ -269,7 +269,7 @@ namespace TalbeNiaDataModel.DataModel
         partial void OnCurrentPageChanged();
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Exception
         {
             get
@@ -282,7 +282,7 @@ namespace TalbeNiaDataModel.DataModel
                 ReportPropertyChanging("Exception");
                 // Exception is nullable, so passing true lets null clear a previously recorded
                 // error.
-                _Exception = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Exception = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Exception");
                 OnExceptionChanged();
             }
@@ -292,7 +292,7 @@ namespace TalbeNiaDataModel.DataModel
         partial void OnExceptionChanged();
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> EndDateTime
         {
             get
@@ -305,7 +305,7 @@ namespace TalbeNiaDataModel.DataModel
                 ReportPropertyChanging("EndDateTime");
                 // EndDateTime and StartDateTime are nullable, so null can mean not yet started or
                 // not yet finished. Neither setter checks that the start comes before the end.
-                _EndDateTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EndDateTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EndDateTime");
                 OnEndDateTimeChanged();
             }
@@ -315,7 +315,7 @@ namespace TalbeNiaDataModel.DataModel
         partial void OnEndDateTimeChanged();
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> StartDateTime
         {
             get
@@ -326,7 +326,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 OnStartDateTimeChanging(value);
                 ReportPropertyChanging("StartDateTime");
-                _StartDateTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _StartDateTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("StartDateTime");
                 OnStartDateTimeChanged();
             }
@@ -336,7 +336,7 @@ namespace TalbeNiaDataModel.DataModel
         partial void OnStartDateTimeChanged();
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Guid> SubPassID
         {
             get
@@ -349,7 +349,7 @@ namespace TalbeNiaDataModel.DataModel
                 ReportPropertyChanging("SubPassID");
                 // SubPassID is an optional Guid. Null is accepted and is kept distinct from
                 // Guid.Empty.
-                _SubPassID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SubPassID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SubPassID");
                 OnSubPassIDChanged();
             }
@@ -359,7 +359,7 @@ namespace TalbeNiaDataModel.DataModel
         partial void OnSubPassIDChanged();
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean ReConverter
         {
             get
@@ -372,7 +372,7 @@ namespace TalbeNiaDataModel.DataModel
                 ReportPropertyChanging("ReConverter");
                 // ReConverter is required and defaults to false when a record is created without
                 // the factory.
-                _ReConverter = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ReConverter = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ReConverter");
                 OnReConverterChanged();
             }

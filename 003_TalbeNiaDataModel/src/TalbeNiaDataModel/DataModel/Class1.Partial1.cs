@@ -1,9 +1,9 @@
 namespace TalbeNiaDataModel.DataModel
 {
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalbeNiaModel", Name="FromEmail")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalbeNiaModel", Name="FromEmail")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class FromEmail : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class FromEmail : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -25,7 +25,7 @@ namespace TalbeNiaDataModel.DataModel
         #region Primitive Properties
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Guid ID
         {
             get
@@ -43,7 +43,7 @@ namespace TalbeNiaDataModel.DataModel
                     // capture the old key. Once the entity is attached, changing the key is
                     // rejected.
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -54,7 +54,7 @@ namespace TalbeNiaDataModel.DataModel
         partial void OnIDChanged();
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UserID
         {
             get
@@ -68,7 +68,7 @@ namespace TalbeNiaDataModel.DataModel
                 // The string settings pass true to SetValidValue, which allows null. A record can
                 // therefore exist without any user, host or login details, and the reader must
                 // handle that.
-                _UserID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _UserID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("UserID");
                 OnUserIDChanged();
             }
@@ -78,7 +78,7 @@ namespace TalbeNiaDataModel.DataModel
         partial void OnUserIDChanged();
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Host
         {
             get
@@ -89,7 +89,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 OnHostChanging(value);
                 ReportPropertyChanging("Host");
-                _Host = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Host = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Host");
                 OnHostChanged();
             }
@@ -99,7 +99,7 @@ namespace TalbeNiaDataModel.DataModel
         partial void OnHostChanged();
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Smtp
         {
             get
@@ -111,7 +111,7 @@ namespace TalbeNiaDataModel.DataModel
                 OnSmtpChanging(value);
                 ReportPropertyChanging("Smtp");
                 // Smtp is kept as a free-form string, separate from Host, with no format check.
-                _Smtp = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Smtp = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Smtp");
                 OnSmtpChanged();
             }
@@ -121,7 +121,7 @@ namespace TalbeNiaDataModel.DataModel
         partial void OnSmtpChanged();
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> SmtpPort
         {
             get
@@ -134,7 +134,7 @@ namespace TalbeNiaDataModel.DataModel
                 ReportPropertyChanging("SmtpPort");
                 // SmtpPort is a nullable Int32 with no range check. Null means no port is stored,
                 // and any integer, including 0 or a negative number, is accepted.
-                _SmtpPort = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SmtpPort = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SmtpPort");
                 OnSmtpPortChanged();
             }
@@ -144,7 +144,7 @@ namespace TalbeNiaDataModel.DataModel
         partial void OnSmtpPortChanged();
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UserName
         {
             get
@@ -155,7 +155,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 OnUserNameChanging(value);
                 ReportPropertyChanging("UserName");
-                _UserName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _UserName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("UserName");
                 OnUserNameChanged();
             }
@@ -165,7 +165,7 @@ namespace TalbeNiaDataModel.DataModel
         partial void OnUserNameChanged();
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean IsSSL
         {
             get
@@ -178,7 +178,7 @@ namespace TalbeNiaDataModel.DataModel
                 ReportPropertyChanging("IsSSL");
                 // IsSSL is the only required setting besides the key. It is never null and
                 // defaults to false when the object is built without the factory.
-                _IsSSL = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsSSL = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsSSL");
                 OnIsSSLChanged();
             }
@@ -188,7 +188,7 @@ namespace TalbeNiaDataModel.DataModel
         partial void OnIsSSLChanged();
     
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Guid> ServiceID
         {
             get
@@ -201,7 +201,7 @@ namespace TalbeNiaDataModel.DataModel
                 ReportPropertyChanging("ServiceID");
                 // ServiceID is an optional Guid. Null is allowed and is stored apart from
                 // Guid.Empty.
-                _ServiceID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ServiceID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ServiceID");
                 OnServiceIDChanged();
             }

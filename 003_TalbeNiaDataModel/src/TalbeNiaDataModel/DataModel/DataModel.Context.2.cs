@@ -3,8 +3,8 @@
  * IOCEntities container and enable lazy loading; they differ only in how the connection is
  * supplied.
  */
-using System.Data.Objects;
-using System.Data.EntityClient;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.EntityClient;
 
 namespace TalbeNiaDataModel.DataModel
 {

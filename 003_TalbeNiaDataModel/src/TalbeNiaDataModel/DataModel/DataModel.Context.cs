@@ -1,6 +1,6 @@
 namespace TalbeNiaDataModel.DataModel {
-    using System.Data.Objects;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.EntityClient;
     
     public partial class DordalinWFEntities : ObjectContext {
         /// <summary>

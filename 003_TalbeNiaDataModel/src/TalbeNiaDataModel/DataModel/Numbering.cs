@@ -6,9 +6,9 @@ namespace TalbeNiaDataModel.DataModel
     /// serialization.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalbeNiaModel", Name="Numbering")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalbeNiaModel", Name="Numbering")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class Numbering : global::System.Data.Objects.DataClasses.EntityObject
+    public class Numbering : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -26,7 +26,7 @@ namespace TalbeNiaDataModel.DataModel
         }
         #endregion
         #region Primitive Properties
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Id
         {
@@ -42,14 +42,14 @@ namespace TalbeNiaDataModel.DataModel
                 if (_Id != value)
                 {
                     this.ReportPropertyChanging("Id");
-                    this._Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Id");
                 }
             }
         }
         private global::System.Int32 _Id;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ProjectNo
         {
@@ -65,13 +65,13 @@ namespace TalbeNiaDataModel.DataModel
                 this.ReportPropertyChanging("ProjectNo");
                 // Passing false as the nullability flag makes a null ProjectNo throw here instead
                 // of failing later at save time.
-                this._ProjectNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._ProjectNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("ProjectNo");
             }
         }
         private global::System.String _ProjectNo;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TeamName
         {
@@ -83,13 +83,13 @@ namespace TalbeNiaDataModel.DataModel
             {
                 this.ReportPropertyChanging("TeamName");
                 // TeamName is non-nullable, so null throws; an empty string is accepted.
-                this._TeamName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._TeamName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("TeamName");
             }
         }
         private global::System.String _TeamName;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Prefix
         {
@@ -101,7 +101,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 this.ReportPropertyChanging("Prefix");
                 // Prefix is non-nullable by the same rule, so assigning null throws here.
-                this._Prefix = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Prefix = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Prefix");
             }
         }

@@ -6,10 +6,10 @@ namespace TalbeNiaDataModel.DataModel
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DordalinCI_Model", Name="vendor_item")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DordalinCI_Model", Name="vendor_item")]
     [System.Serializable()]
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class vendor_item : System.Data.Objects.DataClasses.EntityObject
+    public partial class vendor_item : System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -34,7 +34,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal id
         {
@@ -61,7 +61,7 @@ namespace TalbeNiaDataModel.DataModel
                     this.ReportPropertyChanging("id");
                     // For a decimal this returns the value unchanged; no range or scale check
                     // applies here.
-                    this._id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     // This is reported only after the field holds the new value, so the change
                     // tracker and any listeners read the new value.
                     this.ReportPropertyChanged("id");
@@ -86,7 +86,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Guid> doc_id
         {
@@ -101,7 +101,7 @@ namespace TalbeNiaDataModel.DataModel
                 this.Ondoc_idChanging(value);
                 this.ReportPropertyChanging("doc_id");
                 // Null is accepted because the column is nullable.
-                this._doc_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._doc_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("doc_id");
                 this.Ondoc_idChanged();
             }
@@ -113,7 +113,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String no
         {
@@ -127,7 +127,7 @@ namespace TalbeNiaDataModel.DataModel
                 this.ReportPropertyChanging("no");
                 // The true argument allows null. An empty string is stored as is and is not turned
                 // into null.
-                this._no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._no = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("no");
                 this.OnnoChanged();
             }
@@ -139,7 +139,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String name
         {
@@ -151,7 +151,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 this.OnnameChanging(value);
                 this.ReportPropertyChanging("name");
-                this._name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("name");
                 this.OnnameChanged();
             }
@@ -163,7 +163,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String rev
         {
@@ -175,7 +175,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 this.OnrevChanging(value);
                 this.ReportPropertyChanging("rev");
-                this._rev = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._rev = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("rev");
                 this.OnrevChanged();
             }
@@ -187,7 +187,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String vp_no
         {
@@ -199,7 +199,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 this.Onvp_noChanging(value);
                 this.ReportPropertyChanging("vp_no");
-                this._vp_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._vp_no = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("vp_no");
                 this.Onvp_noChanged();
             }
@@ -211,7 +211,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String vp_desc
         {
@@ -223,7 +223,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 this.Onvp_descChanging(value);
                 this.ReportPropertyChanging("vp_desc");
-                this._vp_desc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._vp_desc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("vp_desc");
                 this.Onvp_descChanged();
             }
@@ -235,7 +235,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String slip_no
         {
@@ -247,7 +247,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 this.Onslip_noChanging(value);
                 this.ReportPropertyChanging("slip_no");
-                this._slip_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._slip_no = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("slip_no");
                 this.Onslip_noChanged();
             }
@@ -259,7 +259,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> seq_no
         {
@@ -273,7 +273,7 @@ namespace TalbeNiaDataModel.DataModel
                 this.ReportPropertyChanging("seq_no");
                 // There is no range check, so zero or negative sequence numbers are stored as
                 // given.
-                this._seq_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._seq_no = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("seq_no");
                 this.Onseq_noChanged();
             }
@@ -285,7 +285,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Guid> vendor_item_id
         {
@@ -297,7 +297,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 this.Onvendor_item_idChanging(value);
                 this.ReportPropertyChanging("vendor_item_id");
-                this._vendor_item_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._vendor_item_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("vendor_item_id");
                 this.Onvendor_item_idChanged();
             }
@@ -309,7 +309,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String pdf_path
         {
@@ -321,7 +321,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 this.Onpdf_pathChanging(value);
                 this.ReportPropertyChanging("pdf_path");
-                this._pdf_path = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._pdf_path = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("pdf_path");
                 this.Onpdf_pathChanged();
             }
@@ -333,7 +333,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String pdfurl
         {
@@ -345,7 +345,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 this.OnpdfurlChanging(value);
                 this.ReportPropertyChanging("pdfurl");
-                this._pdfurl = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._pdfurl = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("pdfurl");
                 this.OnpdfurlChanged();
             }
@@ -357,7 +357,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String pdfurl_Brava
         {
@@ -375,7 +375,7 @@ namespace TalbeNiaDataModel.DataModel
                 // The reported name is the property name pdfurl_Brava, not the differently formed
                 // hook name.
                 this.ReportPropertyChanging("pdfurl_Brava");
-                this._pdfurl_Brava = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._pdfurl_Brava = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("pdfurl_Brava");
                 this.OnpdfurlChanged_Brava();
             }
@@ -387,7 +387,7 @@ namespace TalbeNiaDataModel.DataModel
 		/// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String sharepoint_itemid
         {
@@ -399,7 +399,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 this.Onsharepoint_itemidChanging(value);
                 this.ReportPropertyChanging("sharepoint_itemid");
-                this._sharepoint_itemid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._sharepoint_itemid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("sharepoint_itemid");
                 this.Onsharepoint_itemidChanged();
             }
@@ -411,7 +411,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String sharepoint_result_file_url
         {
@@ -423,7 +423,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 this.Onsharepoint_result_file_urlChanging(value);
                 this.ReportPropertyChanging("sharepoint_result_file_url");
-                this._sharepoint_result_file_url = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._sharepoint_result_file_url = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("sharepoint_result_file_url");
                 this.Onsharepoint_result_file_urlChanged();
             }
@@ -435,7 +435,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String result
         {
@@ -448,7 +448,7 @@ namespace TalbeNiaDataModel.DataModel
                 this.OnresultChanging(value);
                 this.ReportPropertyChanging("result");
                 // result is free text; this class enforces no set of allowed values.
-                this._result = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._result = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("result");
                 this.OnresultChanged();
             }
@@ -460,7 +460,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String clientissue
         {
@@ -473,7 +473,7 @@ namespace TalbeNiaDataModel.DataModel
                 this.OnclientissueChanging(value);
                 this.ReportPropertyChanging("clientissue");
                 // Any text or null is accepted, and nothing here converts it to a flag.
-                this._clientissue = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._clientissue = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("clientissue");
                 this.OnclientissueChanged();
             }
@@ -489,10 +489,10 @@ namespace TalbeNiaDataModel.DataModel
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DordalinCI_Model", Name="slip")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DordalinCI_Model", Name="slip")]
     [System.Serializable()]
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class slip : System.Data.Objects.DataClasses.EntityObject
+    public partial class slip : System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -519,7 +519,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal id
         {
@@ -535,7 +535,7 @@ namespace TalbeNiaDataModel.DataModel
                 {
                     this.OnidChanging(value);
                     this.ReportPropertyChanging("id");
-                    this._id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("id");
                     this.OnidChanged();
                 }
@@ -548,7 +548,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String slip_no
         {
@@ -566,7 +566,7 @@ namespace TalbeNiaDataModel.DataModel
                 // OnSlip_noChanging and ReportPropertyChanging have already run, so a null
                 // assignment leaves a changing report with no matching changed report. _slip_no
                 // keeps its old value. An empty string is accepted.
-                this._slip_no = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._slip_no = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("slip_no");
                 this.Onslip_noChanged();
             }
@@ -578,7 +578,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String pa_received
         {
@@ -591,7 +591,7 @@ namespace TalbeNiaDataModel.DataModel
                 this.Onpa_receivedChanging(value);
                 this.ReportPropertyChanging("pa_received");
                 // pa_received is a string, not a date or flag, so any text is accepted.
-                this._pa_received = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._pa_received = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("pa_received");
                 this.Onpa_receivedChanged();
             }
@@ -603,7 +603,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String pa_name
         {
@@ -615,7 +615,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 this.Onpa_nameChanging(value);
                 this.ReportPropertyChanging("pa_name");
-                this._pa_name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._pa_name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("pa_name");
                 this.Onpa_nameChanged();
             }
@@ -627,7 +627,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String tel
         {
@@ -639,7 +639,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 this.OntelChanging(value);
                 this.ReportPropertyChanging("tel");
-                this._tel = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._tel = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("tel");
                 this.OntelChanged();
             }
@@ -651,7 +651,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String project_name
         {
@@ -663,7 +663,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 this.Onproject_nameChanging(value);
                 this.ReportPropertyChanging("project_name");
-                this._project_name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._project_name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("project_name");
                 this.Onproject_nameChanged();
             }
@@ -675,7 +675,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String po
         {
@@ -687,7 +687,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 this.OnpoChanging(value);
                 this.ReportPropertyChanging("po");
-                this._po = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._po = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("po");
                 this.OnpoChanged();
             }
@@ -699,7 +699,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String po_desc
         {
@@ -711,7 +711,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 this.Onpo_descChanging(value);
                 this.ReportPropertyChanging("po_desc");
-                this._po_desc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._po_desc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("po_desc");
                 this.Onpo_descChanged();
             }
@@ -723,7 +723,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String vendor_name
         {
@@ -735,7 +735,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 this.Onvendor_nameChanging(value);
                 this.ReportPropertyChanging("vendor_name");
-                this._vendor_name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._vendor_name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("vendor_name");
                 this.Onvendor_nameChanged();
             }
@@ -747,7 +747,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String vendor_tr
         {
@@ -759,7 +759,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 this.Onvendor_trChanging(value);
                 this.ReportPropertyChanging("vendor_tr");
-                this._vendor_tr = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._vendor_tr = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("vendor_tr");
                 this.Onvendor_trChanged();
             }
@@ -771,7 +771,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String attatched
         {
@@ -783,7 +783,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 this.OnattatchedChanging(value);
                 this.ReportPropertyChanging("attatched");
-                this._attatched = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._attatched = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("attatched");
                 this.OnattatchedChanged();
             }
@@ -795,7 +795,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String dele
         {
@@ -807,7 +807,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 this.OndeleChanging(value);
                 this.ReportPropertyChanging("dele");
-                this._dele = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._dele = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("dele");
                 this.OndeleChanged();
             }
@@ -819,7 +819,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String originator
         {
@@ -831,7 +831,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 this.OnoriginatorChanging(value);
                 this.ReportPropertyChanging("originator");
-                this._originator = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._originator = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("originator");
                 this.OnoriginatorChanged();
             }
@@ -843,7 +843,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> dueDate
         {
@@ -857,7 +857,7 @@ namespace TalbeNiaDataModel.DataModel
                 this.ReportPropertyChanging("dueDate");
                 // The DateTime is stored unchanged, including its Kind; nothing here converts it
                 // to local time or UTC.
-                this._dueDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._dueDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("dueDate");
                 this.OndueDateChanged();
             }
@@ -869,7 +869,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String pa_id
         {
@@ -881,7 +881,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 this.Onpa_idChanging(value);
                 this.ReportPropertyChanging("pa_id");
-                this._pa_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._pa_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("pa_id");
                 this.Onpa_idChanged();
             }
@@ -893,7 +893,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String originator_id
         {
@@ -905,7 +905,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 this.Onoriginator_idChanging(value);
                 this.ReportPropertyChanging("originator_id");
-                this._originator_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._originator_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("originator_id");
                 this.Onoriginator_idChanged();
             }
@@ -917,7 +917,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String status
         {
@@ -931,7 +931,7 @@ namespace TalbeNiaDataModel.DataModel
                 this.ReportPropertyChanging("status");
                 // Unlike wf_trans.status, which is an int, slip.status is free text. No set of
                 // allowed values is enforced here.
-                this._status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("status");
                 this.OnstatusChanged();
             }
@@ -943,7 +943,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String detail_status
         {
@@ -956,7 +956,7 @@ namespace TalbeNiaDataModel.DataModel
                 this.Ondetail_statusChanging(value);
                 this.ReportPropertyChanging("detail_status");
                 // detail_status is free text, like status; nothing here keeps the two consistent.
-                this._detail_status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._detail_status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("detail_status");
                 this.Ondetail_statusChanged();
             }
@@ -968,7 +968,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String detail_status_link
         {
@@ -980,7 +980,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 this.Ondetail_status_linkChanging(value);
                 this.ReportPropertyChanging("detail_status_link");
-                this._detail_status_link = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._detail_status_link = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("detail_status_link");
                 this.Ondetail_status_linkChanged();
             }
@@ -992,7 +992,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String purpose
         {
@@ -1004,7 +1004,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 this.OnpurposeChanging(value);
                 this.ReportPropertyChanging("purpose");
-                this._purpose = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._purpose = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("purpose");
                 this.OnpurposeChanged();
             }
@@ -1020,10 +1020,10 @@ namespace TalbeNiaDataModel.DataModel
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DordalinCI_Model", Name="wf_trans")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="DordalinCI_Model", Name="wf_trans")]
     [System.Serializable()]
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class wf_trans : System.Data.Objects.DataClasses.EntityObject
+    public partial class wf_trans : System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -1067,7 +1067,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal id
         {
@@ -1083,7 +1083,7 @@ namespace TalbeNiaDataModel.DataModel
                 {
                     this.OnidChanging(value);
                     this.ReportPropertyChanging("id");
-                    this._id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("id");
                     this.OnidChanged();
                 }
@@ -1096,7 +1096,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid doc_id
         {
@@ -1110,7 +1110,7 @@ namespace TalbeNiaDataModel.DataModel
                 this.ReportPropertyChanging("doc_id");
                 // doc_id is a non-nullable Guid here, while vendor_item.doc_id is nullable, so
                 // this setter accepts no null.
-                this._doc_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._doc_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("doc_id");
                 this.Ondoc_idChanged();
             }
@@ -1122,7 +1122,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid trans_id
         {
@@ -1134,7 +1134,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 this.Ontrans_idChanging(value);
                 this.ReportPropertyChanging("trans_id");
-                this._trans_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._trans_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("trans_id");
                 this.Ontrans_idChanged();
             }
@@ -1146,7 +1146,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String source
         {
@@ -1160,7 +1160,7 @@ namespace TalbeNiaDataModel.DataModel
                 this.ReportPropertyChanging("source");
                 // The false argument rejects null with a ConstraintException after the changing
                 // report has run. An empty string is accepted.
-                this._source = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._source = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("source");
                 this.OnsourceChanged();
             }
@@ -1172,7 +1172,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String target
         {
@@ -1186,7 +1186,7 @@ namespace TalbeNiaDataModel.DataModel
                 this.ReportPropertyChanging("target");
                 // The same null rule as source applies; nothing here requires target to differ
                 // from source.
-                this._target = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._target = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("target");
                 this.OntargetChanged();
             }
@@ -1198,7 +1198,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 g_status
         {
@@ -1213,7 +1213,7 @@ namespace TalbeNiaDataModel.DataModel
                 // will not compile.
                 this.Og_statusChanging(value);
                 this.ReportPropertyChanging("g_status");
-                this._g_status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._g_status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("g_status");
                 this.Og_statusChanged();
             }
@@ -1225,7 +1225,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 status
         {
@@ -1238,7 +1238,7 @@ namespace TalbeNiaDataModel.DataModel
                 this.OnstatusChanging(value);
                 this.ReportPropertyChanging("status");
                 // There is no range check; any int, including a negative one, is stored as given.
-                this._status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("status");
                 this.OnstatusChanged();
             }
@@ -1250,7 +1250,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String status_express
         {
@@ -1264,7 +1264,7 @@ namespace TalbeNiaDataModel.DataModel
                 this.ReportPropertyChanging("status_express");
                 // The false argument rejects null. Nothing here checks that status_express agrees
                 // with the numeric status.
-                this._status_express = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._status_express = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("status_express");
                 this.Onstatus_expressChanged();
             }
@@ -1276,7 +1276,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime trans_day
         {
@@ -1290,7 +1290,7 @@ namespace TalbeNiaDataModel.DataModel
                 this.ReportPropertyChanging("trans_day");
                 // trans_day is non-nullable. An object made without the factory holds
                 // DateTime.MinValue until this is set.
-                this._trans_day = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._trans_day = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("trans_day");
                 this.Ontrans_dayChanged();
             }
@@ -1302,7 +1302,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String from_express
         {
@@ -1315,7 +1315,7 @@ namespace TalbeNiaDataModel.DataModel
                 this.Onfrom_expressChanging(value);
                 this.ReportPropertyChanging("from_express");
                 // The false argument rejects null. to_express, by contrast, accepts null.
-                this._from_express = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._from_express = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("from_express");
                 this.Onfrom_expressChanged();
             }
@@ -1327,7 +1327,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String to_express
         {
@@ -1339,7 +1339,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 this.Onto_expressChanging(value);
                 this.ReportPropertyChanging("to_express");
-                this._to_express = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._to_express = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("to_express");
                 this.Onto_expressChanged();
             }
@@ -1351,7 +1351,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Guid> parent_node
         {
@@ -1365,7 +1365,7 @@ namespace TalbeNiaDataModel.DataModel
                 this.ReportPropertyChanging("parent_node");
                 // parent_node and node are independent nullable Guids; no check here relates one
                 // to the other.
-                this._parent_node = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._parent_node = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("parent_node");
                 this.Onparent_nodeChanged();
             }
@@ -1377,7 +1377,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Guid> node
         {
@@ -1389,7 +1389,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 this.OnnodeChanging(value);
                 this.ReportPropertyChanging("node");
-                this._node = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._node = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("node");
                 this.OnnodeChanged();
             }
@@ -1401,7 +1401,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String brejected
         {
@@ -1415,7 +1415,7 @@ namespace TalbeNiaDataModel.DataModel
                 this.ReportPropertyChanging("brejected");
                 // brejected is a string, not a bool. Any text or null is accepted, so code reading
                 // it has to compare strings.
-                this._brejected = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._brejected = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("brejected");
                 this.OnbrejectedChanged();
             }
@@ -1427,7 +1427,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String reject_comment
         {
@@ -1440,7 +1440,7 @@ namespace TalbeNiaDataModel.DataModel
                 this.Onreject_commentChanging(value);
                 this.ReportPropertyChanging("reject_comment");
                 // reject_comment accepts null and any text, whatever the value of brejected.
-                this._reject_comment = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._reject_comment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("reject_comment");
                 this.Onreject_commentChanged();
             }

@@ -8,8 +8,8 @@ namespace TalbeNiaDataModel.DataModel
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalbeNiaModel", Name="PrintExcel")]
-    public class PrintExcel : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalbeNiaModel", Name="PrintExcel")]
+    public class PrintExcel : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -30,7 +30,7 @@ namespace TalbeNiaDataModel.DataModel
         }
         #endregion
         #region Primitive Properties
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid ID
         {
@@ -45,14 +45,14 @@ namespace TalbeNiaDataModel.DataModel
                 if (_ID != value)
                 {
                     this.ReportPropertyChanging("ID");
-                    this._ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ID");
                 }
             }
         }
         private global::System.Guid _ID;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ProjectNo
         {
@@ -63,13 +63,13 @@ namespace TalbeNiaDataModel.DataModel
             set
             {
                 this.ReportPropertyChanging("ProjectNo");
-                this._ProjectNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._ProjectNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("ProjectNo");
             }
         }
         private global::System.String _ProjectNo;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SlipNo
         {
@@ -81,13 +81,13 @@ namespace TalbeNiaDataModel.DataModel
             {
                 this.ReportPropertyChanging("SlipNo");
                 // SlipNo is non-nullable; a null value throws at assignment.
-                this._SlipNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._SlipNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("SlipNo");
             }
         }
         private global::System.String _SlipNo;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CreateUserID
         {
@@ -99,13 +99,13 @@ namespace TalbeNiaDataModel.DataModel
             {
                 this.ReportPropertyChanging("CreateUserID");
                 // CreateUserID is stored as a free-form string and cannot be null.
-                this._CreateUserID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._CreateUserID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("CreateUserID");
             }
         }
         private global::System.String _CreateUserID;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> StartDateTime
         {
@@ -118,13 +118,13 @@ namespace TalbeNiaDataModel.DataModel
                 this.ReportPropertyChanging("StartDateTime");
                 // StartDateTime is nullable, so a job that has not started leaves it null. Nothing
                 // here enforces that it precedes EndDateTime.
-                this._StartDateTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._StartDateTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("StartDateTime");
             }
         }
         private Nullable<global::System.DateTime> _StartDateTime;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> EndDateTime
         {
@@ -137,13 +137,13 @@ namespace TalbeNiaDataModel.DataModel
                 this.ReportPropertyChanging("EndDateTime");
                 // EndDateTime may be null while StartDateTime is set, and that is the only sign in
                 // this entity of an unfinished job.
-                this._EndDateTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._EndDateTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EndDateTime");
             }
         }
         private Nullable<global::System.DateTime> _EndDateTime;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Exception
         {
@@ -156,13 +156,13 @@ namespace TalbeNiaDataModel.DataModel
                 this.ReportPropertyChanging("Exception");
                 // The true flag allows null, so a job without an error keeps Exception null rather
                 // than an empty string.
-                this._Exception = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Exception = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Exception");
             }
         }
         private global::System.String _Exception;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Status
         {
@@ -175,13 +175,13 @@ namespace TalbeNiaDataModel.DataModel
                 // Status has no equality guard, so every assignment raises the change events, even
                 // when the same value is written again.
                 this.ReportPropertyChanging("Status");
-                this._Status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Status");
             }
         }
         private global::System.Int32 _Status;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SharePointSet
         {
@@ -194,13 +194,13 @@ namespace TalbeNiaDataModel.DataModel
                 this.ReportPropertyChanging("SharePointSet");
                 // SharePointSet is required even though the job entity holds no other SharePoint
                 // data; null throws.
-                this._SharePointSet = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._SharePointSet = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("SharePointSet");
             }
         }
         private global::System.String _SharePointSet;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FilePath
         {
@@ -213,7 +213,7 @@ namespace TalbeNiaDataModel.DataModel
                 this.ReportPropertyChanging("FilePath");
                 // FilePath is nullable, so a job can exist before any output file path has been
                 // recorded.
-                this._FilePath = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._FilePath = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("FilePath");
             }
         }

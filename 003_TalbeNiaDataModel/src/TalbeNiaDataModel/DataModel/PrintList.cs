@@ -6,9 +6,9 @@ namespace TalbeNiaDataModel.DataModel
     /// PrintList is one item within a print job; each row points at a single shared document.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalbeNiaModel", Name="PrintList")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalbeNiaModel", Name="PrintList")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class PrintList : global::System.Data.Objects.DataClasses.EntityObject
+    public class PrintList : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -26,7 +26,7 @@ namespace TalbeNiaDataModel.DataModel
         }
         #endregion
         #region Primitive Properties
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid ID
         {
@@ -41,14 +41,14 @@ namespace TalbeNiaDataModel.DataModel
                 if (_ID != value)
                 {
                     this.ReportPropertyChanging("ID");
-                    this._ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ID");
                 }
             }
         }
         private global::System.Guid _ID;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SharePointItemID
         {
@@ -60,13 +60,13 @@ namespace TalbeNiaDataModel.DataModel
             {
                 this.ReportPropertyChanging("SharePointItemID");
                 // SharePointItemID is kept as a string and must not be null.
-                this._SharePointItemID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._SharePointItemID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("SharePointItemID");
             }
         }
         private global::System.String _SharePointItemID;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 State
         {
@@ -79,13 +79,13 @@ namespace TalbeNiaDataModel.DataModel
                 this.ReportPropertyChanging("State");
                 // State is a plain Int32 with no validation, separate from the Status on the job
                 // entity.
-                this._State = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._State = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("State");
             }
         }
         private global::System.Int32 _State;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Exception
         {
@@ -98,13 +98,13 @@ namespace TalbeNiaDataModel.DataModel
                 this.ReportPropertyChanging("Exception");
                 // A per-item Exception lets a single item record a failure, independent of the
                 // Exception on its job.
-                this._Exception = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Exception = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Exception");
             }
         }
         private global::System.String _Exception;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String OriginalPDFUrl
         {
@@ -117,13 +117,13 @@ namespace TalbeNiaDataModel.DataModel
                 this.ReportPropertyChanging("OriginalPDFUrl");
                 // OriginalPDFUrl is nullable, so an item can be stored before its source PDF
                 // location is known.
-                this._OriginalPDFUrl = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._OriginalPDFUrl = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("OriginalPDFUrl");
             }
         }
         private global::System.String _OriginalPDFUrl;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ResultPDFUrl
         {
@@ -135,13 +135,13 @@ namespace TalbeNiaDataModel.DataModel
             {
                 this.ReportPropertyChanging("ResultPDFUrl");
                 // ResultPDFUrl is nullable and stays null until a result exists.
-                this._ResultPDFUrl = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ResultPDFUrl = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ResultPDFUrl");
             }
         }
         private global::System.String _ResultPDFUrl;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid PrintOrder_ID
         {
@@ -154,13 +154,13 @@ namespace TalbeNiaDataModel.DataModel
                 // The foreign-key value is non-nullable, so every item must carry a job Guid.
                 // Unlike the key setter, this one has no equality guard.
                 this.ReportPropertyChanging("PrintOrder_ID");
-                this._PrintOrder_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._PrintOrder_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("PrintOrder_ID");
             }
         }
         private global::System.Guid _PrintOrder_ID;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FileSize
         {
@@ -173,13 +173,13 @@ namespace TalbeNiaDataModel.DataModel
                 this.ReportPropertyChanging("FileSize");
                 // FileSize is stored as a nullable string, not a number, so any numeric use needs
                 // parsing and has to handle null.
-                this._FileSize = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._FileSize = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("FileSize");
             }
         }
         private global::System.String _FileSize;
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Boolean> IsConsolidate
         {
@@ -192,7 +192,7 @@ namespace TalbeNiaDataModel.DataModel
                 this.ReportPropertyChanging("IsConsolidate");
                 // IsConsolidate has three states: true, false and null (unset). Callers have to
                 // decide how to treat null.
-                this._IsConsolidate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._IsConsolidate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsConsolidate");
             }
         }

@@ -11,8 +11,8 @@ namespace TalbeNiaDataModel.DataModel
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalbeNiaModel", Name="PrintPDF")]
-    public partial class PrintPDF : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalbeNiaModel", Name="PrintPDF")]
+    public partial class PrintPDF : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -43,7 +43,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid ID
         {
@@ -57,7 +57,7 @@ namespace TalbeNiaDataModel.DataModel
                 {
                     OnIDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -70,7 +70,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ProjectNo
         {
@@ -82,7 +82,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 OnProjectNoChanging(value);
                 ReportPropertyChanging("ProjectNo");
-                _ProjectNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _ProjectNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("ProjectNo");
                 OnProjectNoChanged();
             }
@@ -94,7 +94,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid DocInfoID
         {
@@ -106,7 +106,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 OnDocInfoIDChanging(value);
                 ReportPropertyChanging("DocInfoID");
-                _DocInfoID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DocInfoID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DocInfoID");
                 OnDocInfoIDChanged();
             }
@@ -118,7 +118,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CreateUserID
         {
@@ -130,7 +130,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 OnCreateUserIDChanging(value);
                 ReportPropertyChanging("CreateUserID");
-                _CreateUserID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _CreateUserID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("CreateUserID");
                 OnCreateUserIDChanged();
             }
@@ -142,7 +142,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Status
         {
@@ -154,7 +154,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 OnStatusChanging(value);
                 ReportPropertyChanging("Status");
-                _Status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Status");
                 OnStatusChanged();
             }
@@ -166,7 +166,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> CurrentPage
         {
@@ -178,7 +178,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 OnCurrentPageChanging(value);
                 ReportPropertyChanging("CurrentPage");
-                _CurrentPage = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CurrentPage = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CurrentPage");
                 OnCurrentPageChanged();
             }
@@ -190,7 +190,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> TotalPages
         {
@@ -202,7 +202,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 OnTotalPagesChanging(value);
                 ReportPropertyChanging("TotalPages");
-                _TotalPages = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TotalPages = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TotalPages");
                 OnTotalPagesChanged();
             }
@@ -214,7 +214,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Exception
         {
@@ -226,7 +226,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 OnExceptionChanging(value);
                 ReportPropertyChanging("Exception");
-                _Exception = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Exception = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Exception");
                 OnExceptionChanged();
             }
@@ -238,7 +238,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> StartDateTime
         {
@@ -250,7 +250,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 OnStartDateTimeChanging(value);
                 ReportPropertyChanging("StartDateTime");
-                _StartDateTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _StartDateTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("StartDateTime");
                 OnStartDateTimeChanged();
             }
@@ -262,7 +262,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> EndDateTime
         {
@@ -274,7 +274,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 OnEndDateTimeChanging(value);
                 ReportPropertyChanging("EndDateTime");
-                _EndDateTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EndDateTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EndDateTime");
                 OnEndDateTimeChanged();
             }
@@ -286,7 +286,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsExportFile
         {
@@ -298,7 +298,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 OnIsExportFileChanging(value);
                 ReportPropertyChanging("IsExportFile");
-                _IsExportFile = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsExportFile = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsExportFile");
                 OnIsExportFileChanged();
             }
@@ -310,7 +310,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> PrintPages
         {
@@ -322,7 +322,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 OnPrintPagesChanging(value);
                 ReportPropertyChanging("PrintPages");
-                _PrintPages = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PrintPages = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PrintPages");
                 OnPrintPagesChanged();
             }
@@ -334,7 +334,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PdfUrl
         {
@@ -346,7 +346,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 OnPdfUrlChanging(value);
                 ReportPropertyChanging("PdfUrl");
-                _PdfUrl = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PdfUrl = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PdfUrl");
                 OnPdfUrlChanged();
             }
@@ -358,7 +358,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Boolean> IsOnlyRed
         {
@@ -370,7 +370,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 OnIsOnlyRedChanging(value);
                 ReportPropertyChanging("IsOnlyRed");
-                _IsOnlyRed = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsOnlyRed = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsOnlyRed");
                 OnIsOnlyRedChanged();
             }
@@ -389,8 +389,8 @@ namespace TalbeNiaDataModel.DataModel
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalbeNiaModel", Name="Properties")]
-    public partial class Properties : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalbeNiaModel", Name="Properties")]
+    public partial class Properties : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -417,7 +417,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ID
         {
@@ -431,7 +431,7 @@ namespace TalbeNiaDataModel.DataModel
                 {
                     OnIDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -444,7 +444,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Type
         {
@@ -456,7 +456,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 OnTypeChanging(value);
                 ReportPropertyChanging("Type");
-                _Type = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Type = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Type");
                 OnTypeChanged();
             }
@@ -468,7 +468,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Property
         {
@@ -480,7 +480,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 OnPropertyChanging(value);
                 ReportPropertyChanging("Property");
-                _Property = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Property = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Property");
                 OnPropertyChanged();
             }
@@ -492,7 +492,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Value
         {
@@ -504,7 +504,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 OnValueChanging(value);
                 ReportPropertyChanging("Value");
-                _Value = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Value = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Value");
                 OnValueChanged();
             }
@@ -523,8 +523,8 @@ namespace TalbeNiaDataModel.DataModel
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalbeNiaModel", Name="RecoveryFile")]
-    public partial class RecoveryFile : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalbeNiaModel", Name="RecoveryFile")]
+    public partial class RecoveryFile : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -551,7 +551,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid ID
         {
@@ -565,7 +565,7 @@ namespace TalbeNiaDataModel.DataModel
                 {
                     OnIDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -578,7 +578,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ProjectNo
         {
@@ -590,7 +590,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 OnProjectNoChanging(value);
                 ReportPropertyChanging("ProjectNo");
-                _ProjectNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _ProjectNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("ProjectNo");
                 OnProjectNoChanged();
             }
@@ -602,7 +602,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SlipNo
         {
@@ -614,7 +614,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 OnSlipNoChanging(value);
                 ReportPropertyChanging("SlipNo");
-                _SlipNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _SlipNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("SlipNo");
                 OnSlipNoChanged();
             }
@@ -626,7 +626,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SharePointItemID
         {
@@ -638,7 +638,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 OnSharePointItemIDChanging(value);
                 ReportPropertyChanging("SharePointItemID");
-                _SharePointItemID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _SharePointItemID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("SharePointItemID");
                 OnSharePointItemIDChanged();
             }
@@ -650,7 +650,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FileName
         {
@@ -662,7 +662,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 OnFileNameChanging(value);
                 ReportPropertyChanging("FileName");
-                _FileName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _FileName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("FileName");
                 OnFileNameChanged();
             }
@@ -674,7 +674,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> StandardDateTime
         {
@@ -686,7 +686,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 OnStandardDateTimeChanging(value);
                 ReportPropertyChanging("StandardDateTime");
-                _StandardDateTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _StandardDateTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("StandardDateTime");
                 OnStandardDateTimeChanged();
             }
@@ -698,7 +698,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TileSource_Path
         {
@@ -710,7 +710,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 OnTileSource_PathChanging(value);
                 ReportPropertyChanging("TileSource_Path");
-                _TileSource_Path = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _TileSource_Path = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("TileSource_Path");
                 OnTileSource_PathChanged();
             }
@@ -722,7 +722,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Original_Path
         {
@@ -734,7 +734,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 OnOriginal_PathChanging(value);
                 ReportPropertyChanging("Original_Path");
-                _Original_Path = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Original_Path = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Original_Path");
                 OnOriginal_PathChanged();
             }
@@ -753,8 +753,8 @@ namespace TalbeNiaDataModel.DataModel
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalbeNiaModel", Name="RunProjects")]
-    public partial class RunProjects : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalbeNiaModel", Name="RunProjects")]
+    public partial class RunProjects : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -781,7 +781,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String RunProject
         {
@@ -795,7 +795,7 @@ namespace TalbeNiaDataModel.DataModel
                 {
                     OnRunProjectChanging(value);
                     ReportPropertyChanging("RunProject");
-                    _RunProject = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _RunProject = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("RunProject");
                     OnRunProjectChanged();
                 }
@@ -808,7 +808,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ProjectName
         {
@@ -820,7 +820,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 OnProjectNameChanging(value);
                 ReportPropertyChanging("ProjectName");
-                _ProjectName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _ProjectName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("ProjectName");
                 OnProjectNameChanged();
             }
@@ -832,7 +832,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime RunDate
         {
@@ -844,7 +844,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 OnRunDateChanging(value);
                 ReportPropertyChanging("RunDate");
-                _RunDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _RunDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("RunDate");
                 OnRunDateChanged();
             }
@@ -856,7 +856,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean NotConvert
         {
@@ -868,7 +868,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 OnNotConvertChanging(value);
                 ReportPropertyChanging("NotConvert");
-                _NotConvert = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NotConvert = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NotConvert");
                 OnNotConvertChanged();
             }
@@ -887,8 +887,8 @@ namespace TalbeNiaDataModel.DataModel
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalbeNiaModel", Name="SearchText")]
-    public partial class SearchText : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalbeNiaModel", Name="SearchText")]
+    public partial class SearchText : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -919,7 +919,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid ID
         {
@@ -933,7 +933,7 @@ namespace TalbeNiaDataModel.DataModel
                 {
                     OnIDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -946,7 +946,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ProjectNo
         {
@@ -958,7 +958,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 OnProjectNoChanging(value);
                 ReportPropertyChanging("ProjectNo");
-                _ProjectNo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _ProjectNo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("ProjectNo");
                 OnProjectNoChanged();
             }
@@ -970,7 +970,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SharepointItemID
         {
@@ -982,7 +982,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 OnSharepointItemIDChanging(value);
                 ReportPropertyChanging("SharepointItemID");
-                _SharepointItemID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _SharepointItemID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("SharepointItemID");
                 OnSharepointItemIDChanged();
             }
@@ -994,7 +994,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime SearchTime
         {
@@ -1006,7 +1006,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 OnSearchTimeChanging(value);
                 ReportPropertyChanging("SearchTime");
-                _SearchTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SearchTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SearchTime");
                 OnSearchTimeChanged();
             }
@@ -1018,7 +1018,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsContainText
         {
@@ -1030,7 +1030,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 OnIsContainTextChanging(value);
                 ReportPropertyChanging("IsContainText");
-                _IsContainText = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsContainText = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsContainText");
                 OnIsContainTextChanged();
             }
@@ -1042,7 +1042,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Status
         {
@@ -1054,7 +1054,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 OnStatusChanging(value);
                 ReportPropertyChanging("Status");
-                _Status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Status");
                 OnStatusChanged();
             }
@@ -1073,8 +1073,8 @@ namespace TalbeNiaDataModel.DataModel
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalbeNiaModel", Name="ServiceProperties")]
-    public partial class ServiceProperties : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TalbeNiaModel", Name="ServiceProperties")]
+    public partial class ServiceProperties : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -1103,7 +1103,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid ID
         {
@@ -1117,7 +1117,7 @@ namespace TalbeNiaDataModel.DataModel
                 {
                     OnIDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -1130,7 +1130,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ServiceType
         {
@@ -1142,7 +1142,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 OnServiceTypeChanging(value);
                 ReportPropertyChanging("ServiceType");
-                _ServiceType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ServiceType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ServiceType");
                 OnServiceTypeChanged();
             }
@@ -1154,7 +1154,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String HostName
         {
@@ -1166,7 +1166,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 OnHostNameChanging(value);
                 ReportPropertyChanging("HostName");
-                _HostName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _HostName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("HostName");
                 OnHostNameChanged();
             }
@@ -1178,7 +1178,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ServicePort
         {
@@ -1190,7 +1190,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 OnServicePortChanging(value);
                 ReportPropertyChanging("ServicePort");
-                _ServicePort = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ServicePort = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ServicePort");
                 OnServicePortChanged();
             }
@@ -1202,7 +1202,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 MultiProcessCount
         {
@@ -1214,7 +1214,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 OnMultiProcessCountChanging(value);
                 ReportPropertyChanging("MultiProcessCount");
-                _MultiProcessCount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MultiProcessCount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MultiProcessCount");
                 OnMultiProcessCountChanged();
             }
@@ -1226,7 +1226,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ServiceAddress
         {
@@ -1238,7 +1238,7 @@ namespace TalbeNiaDataModel.DataModel
             {
                 OnServiceAddressChanging(value);
                 ReportPropertyChanging("ServiceAddress");
-                _ServiceAddress = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ServiceAddress = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ServiceAddress");
                 OnServiceAddressChanged();
             }

@@ -9,10 +9,10 @@ namespace TalbeNiaDataModel.DataModel
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="IOCModel", Name="Users")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="IOCModel", Name="Users")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class Users : global::System.Data.Objects.DataClasses.EntityObject
+    public class Users : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -49,7 +49,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 UserID
         {
@@ -66,7 +66,7 @@ namespace TalbeNiaDataModel.DataModel
                 this.ReportPropertyChanging("UserID");
                 // UserID is not the entity key, so it carries no equality guard. Every assignment,
                 // even of the same number, is reported as a change.
-                _UserID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UserID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 // This marks the entity as modified, so UserID is included in the next save.
                 this.ReportPropertyChanged("UserID");
             }
@@ -79,7 +79,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String UserName
         {
@@ -92,7 +92,7 @@ namespace TalbeNiaDataModel.DataModel
                 this.ReportPropertyChanging("UserName");
                 // The true flag lets SetValidValue accept null. This optional column may be
                 // cleared by assigning null, and the save then writes a null.
-                _UserName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _UserName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("UserName");
             }
         }
@@ -101,7 +101,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String EngName
         {
@@ -112,7 +112,7 @@ namespace TalbeNiaDataModel.DataModel
             set
             {
                 this.ReportPropertyChanging("EngName");
-                _EngName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _EngName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("EngName");
             }
         }
@@ -121,7 +121,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> UserGroup
         {
@@ -135,7 +135,7 @@ namespace TalbeNiaDataModel.DataModel
                 // UserGroup is a nullable int that is stored separately from UserGroupName.
                 // Setting one does not update the other, so callers keep the pair consistent
                 // themselves.
-                _UserGroup = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UserGroup = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UserGroup");
             }
         }
@@ -144,7 +144,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String UserGroupName
         {
@@ -157,7 +157,7 @@ namespace TalbeNiaDataModel.DataModel
                 this.ReportPropertyChanging("UserGroupName");
                 // UserGroupName accepts null like the other optional strings. It has no link to
                 // the UserGroup number in this class.
-                _UserGroupName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _UserGroupName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("UserGroupName");
             }
         }
@@ -166,7 +166,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String UserCode
         {
@@ -187,7 +187,7 @@ namespace TalbeNiaDataModel.DataModel
                     this.ReportPropertyChanging("UserCode");
                     // The false flag makes SetValidValue reject null, matching IsNullable=false on
                     // the key. A null code fails here, before the key is ever sent to the store.
-                    _UserCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _UserCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("UserCode");
                 }
             }
@@ -201,7 +201,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Password
         {
@@ -214,7 +214,7 @@ namespace TalbeNiaDataModel.DataModel
                 this.ReportPropertyChanging("Password");
                 // Password passes through SetValidValue as-is, and null is allowed. Whatever
                 // string is assigned here is the one tracked and saved.
-                _Password = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Password = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Password");
             }
         }
@@ -223,7 +223,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> Position
         {
@@ -236,7 +236,7 @@ namespace TalbeNiaDataModel.DataModel
                 this.ReportPropertyChanging("Position");
                 // Position and PositionName are independent columns, like UserGroup and
                 // UserGroupName. Each is reported and saved on its own.
-                _Position = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Position = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Position");
             }
         }
@@ -245,7 +245,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PositionName
         {
@@ -256,7 +256,7 @@ namespace TalbeNiaDataModel.DataModel
             set
             {
                 this.ReportPropertyChanging("PositionName");
-                _PositionName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PositionName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("PositionName");
             }
         }
@@ -265,7 +265,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Phone
         {
@@ -276,7 +276,7 @@ namespace TalbeNiaDataModel.DataModel
             set
             {
                 this.ReportPropertyChanging("Phone");
-                _Phone = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Phone = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Phone");
             }
         }
@@ -285,7 +285,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Cellulaphone
         {
@@ -296,7 +296,7 @@ namespace TalbeNiaDataModel.DataModel
             set
             {
                 this.ReportPropertyChanging("Cellulaphone");
-                _Cellulaphone = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Cellulaphone = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Cellulaphone");
             }
         }
@@ -305,7 +305,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Email
         {
@@ -316,7 +316,7 @@ namespace TalbeNiaDataModel.DataModel
             set
             {
                 this.ReportPropertyChanging("Email");
-                _Email = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Email = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Email");
             }
         }
@@ -325,7 +325,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsUse
         {
@@ -338,7 +338,7 @@ namespace TalbeNiaDataModel.DataModel
                 this.ReportPropertyChanging("IsUse");
                 // IsUse is non-nullable, so an entity built without the factory starts as false
                 // until it is set.
-                _IsUse = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsUse = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsUse");
             }
         }
@@ -347,7 +347,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String RegisteredName
         {
@@ -360,7 +360,7 @@ namespace TalbeNiaDataModel.DataModel
                 this.ReportPropertyChanging("RegisteredName");
                 // The Registered* members describe the account's creation: name, code, group, IP
                 // and date. Nothing here fills them automatically; the caller assigns each one.
-                _RegisteredName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _RegisteredName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("RegisteredName");
             }
         }
@@ -369,7 +369,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String RegisteredCode
         {
@@ -380,7 +380,7 @@ namespace TalbeNiaDataModel.DataModel
             set
             {
                 this.ReportPropertyChanging("RegisteredCode");
-                _RegisteredCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _RegisteredCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("RegisteredCode");
             }
         }
@@ -389,7 +389,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String RegisteredGroup
         {
@@ -400,7 +400,7 @@ namespace TalbeNiaDataModel.DataModel
             set
             {
                 this.ReportPropertyChanging("RegisteredGroup");
-                _RegisteredGroup = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _RegisteredGroup = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("RegisteredGroup");
             }
         }
@@ -409,7 +409,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String RegisteredIP
         {
@@ -420,7 +420,7 @@ namespace TalbeNiaDataModel.DataModel
             set
             {
                 this.ReportPropertyChanging("RegisteredIP");
-                _RegisteredIP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _RegisteredIP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("RegisteredIP");
             }
         }
@@ -429,7 +429,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime RegisteredDate
         {
@@ -442,7 +442,7 @@ namespace TalbeNiaDataModel.DataModel
                 this.ReportPropertyChanging("RegisteredDate");
                 // RegisteredDate is reported as changed on every assignment, even when the value
                 // is the same. Rewriting it during an edit therefore marks it modified.
-                _RegisteredDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _RegisteredDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("RegisteredDate");
             }
         }
@@ -451,7 +451,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String EditedName
         {
@@ -465,7 +465,7 @@ namespace TalbeNiaDataModel.DataModel
                 // The Edited* members describe the latest change. They are plain settable columns,
                 // so nothing in this class updates them when another property changes. A caller
                 // that wants them current must set them alongside the edit.
-                _EditedName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _EditedName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("EditedName");
             }
         }
@@ -474,7 +474,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String EditedCode
         {
@@ -485,7 +485,7 @@ namespace TalbeNiaDataModel.DataModel
             set
             {
                 this.ReportPropertyChanging("EditedCode");
-                _EditedCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _EditedCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("EditedCode");
             }
         }
@@ -494,7 +494,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String EditedGroup
         {
@@ -505,7 +505,7 @@ namespace TalbeNiaDataModel.DataModel
             set
             {
                 this.ReportPropertyChanging("EditedGroup");
-                _EditedGroup = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _EditedGroup = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("EditedGroup");
             }
         }
@@ -514,7 +514,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String EditedIP
         {
@@ -525,7 +525,7 @@ namespace TalbeNiaDataModel.DataModel
             set
             {
                 this.ReportPropertyChanging("EditedIP");
-                _EditedIP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _EditedIP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("EditedIP");
             }
         }
@@ -534,7 +534,7 @@ namespace TalbeNiaDataModel.DataModel
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime EditedDate
         {
@@ -547,7 +547,7 @@ namespace TalbeNiaDataModel.DataModel
                 this.ReportPropertyChanging("EditedDate");
                 // EditedDate is non-nullable and set by the factory. Later edits must assign it
                 // explicitly, because no setter in this class touches it.
-                _EditedDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EditedDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EditedDate");
             }
         }

@@ -26,6 +26,15 @@ namespace TalbeNiaDataModel.Properties {
             }
         }
         
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("data source=db.example;Initial Catalog=TalbeNia;uid=YOUR_USER;password=YOUR_PASSWORD")]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        public string TalbeNiaConnectionString {
+            get {
+                return ((string)(this["TalbeNiaConnectionString"]));
+            }
+        }
+        
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("data source=db.example;initial catalog={0};uid=YOUR_USER;password=YOUR_PASSWORD")]
