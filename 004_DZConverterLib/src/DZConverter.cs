@@ -382,7 +382,7 @@ namespace DZConverterLib
             var imageFields = new ImageFields.ImageFields
             {
                 TileSize = 256,
-                TileFormat = ImageFields.ImageFormat.JPEG,
+                TileFormat = ImageFields.ImageFormat.Jpg,
                 CopyMetadata = false,
                 ConversionCopyMetadata = false,
                 LowLevelPass = true
@@ -465,6 +465,8 @@ namespace DZConverterLib
             try
             {               
 
+                // createImg waits on page pageCount and compares the pages tiled with it.
+                pageCount = doc.GetPageCount();
                 result = createImg(FilePath);
 
                 using (DataModel.TalbeNiaEntities _context = new DataModel.TalbeNiaEntities(TalbeNiaDataModel.Common.ConnectStringBuilder.TalbeNiaConnectionString().ToString()))
@@ -474,7 +476,6 @@ namespace DZConverterLib
                     {
                         // TotalPages comes from the document's own page count, whatever the number
                         // of pages rendered.
-                        pageCount = doc.GetPageCount();
                         iteminfo.First().TotalPages = pageCount;
                         _context.SaveChanges();
                     }
@@ -609,7 +610,7 @@ namespace DZConverterLib
             var imageFields = new ImageFields.ImageFields
             {
                 TileSize = 256,
-                TileFormat = ImageFields.ImageFormat.JPEG,
+                TileFormat = ImageFields.ImageFormat.Jpg,
                 CopyMetadata = false,
                 ConversionCopyMetadata = false,
                 LowLevelPass = true

@@ -1,7 +1,7 @@
 using TalbeNiaDataModel.DataModel;
 using System;
 
-namespace DZConverterLib
+namespace DZConverterLib.Event
 {
     /// <summary>
     /// Plain holder with no checks; Message, Error and ConverterPDF can each be null, so readers

@@ -1,4 +1,4 @@
-namespace DZConverterLib
+namespace DZConverterLib.Enums
 {
     /// <summary>
     /// Values are set explicitly and have gaps; do not rely on ordering, since Error (88) sorts

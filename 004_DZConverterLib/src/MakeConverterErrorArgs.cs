@@ -1,6 +1,6 @@
 using System;
 
-namespace DZConverterLib
+namespace DZConverterLib.Event
 {
     /// <summary>
     /// Nothing here is validated: Level takes any int, and ThreadStop stays false unless set.

@@ -16,6 +16,7 @@ namespace DZConverterLib.Auth
         public Filefactory()
         {
             this.DownloadFileCompleted += new System.ComponentModel.AsyncCompletedEventHandler(Filefactory_DownloadFileCompleted);
+            this.UploadFileCompleted += new UploadFileCompletedEventHandler(client_UploadFileCompleted);
         }
 
 
@@ -65,6 +66,8 @@ namespace DZConverterLib.Auth
         /// <param name="FileName">파일명</param>
         public void UpLoadSync(Uri UpLoadUri, string FileName)
         {
+            // Returns at once; the upload ends in client_UploadFileCompleted.
+            base.UploadFileAsync(UpLoadUri, FileName);
         }
         private void client_UploadFileCompleted(object sender, UploadFileCompletedEventArgs e)
         {
