@@ -58,21 +58,13 @@ namespace BackEnd.Tests
 
         public void Dispose() { if (Directory.Exists(storage)) Directory.Delete(storage, true); }
 
-        /// <summary>Inserts a ConverterPDF row for a new project (with a TileSorceStorage row when asked)
-        /// whose PdfUrl serves pdf, or 404 when pdf is null.</summary>
+        /// <summary>A conversion of a new project (with its TileSorceStorage row when asked) whose
+        /// PdfUrl serves pdf, or 404 when pdf is null.</summary>
         ConverterPDF Job(byte[] pdf, bool withStorage = true)
         {
-            string projectNo = Db.NewProject();
-            if (withStorage) Db.AddProperty(projectNo, "TileSorceStorage", storage);
             string path = "/docs/" + Guid.NewGuid().ToString("N") + ".pdf";
             if (pdf != null) server.Files[path] = pdf;
-            var row = new ConverterPDF { ID = Guid.NewGuid(), ProjectNo = projectNo, PdfUrl = server.Root.TrimEnd('/') + path, SharepointItemID = "12345", Status = 0 };
-            using (var context = Db.TalbeNia())
-            {
-                context.ConverterPDF.AddObject(row);
-                context.SaveChanges();
-            }
-            return row;
+            return Db.AddConversion(server.Root.TrimEnd('/') + path, withStorage ? storage : null);
         }
 
         string ItemDir(ConverterPDF row) { return Path.Combine(storage, row.ProjectNo + "_Tile", "123", "12345"); }

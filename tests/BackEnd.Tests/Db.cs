@@ -62,6 +62,23 @@ namespace BackEnd.Tests
             return projectNo;
         }
 
+        /// <summary>
+        /// Inserts a ConverterPDF row (SharepointItemID 12345) for a new project, whose tile
+        /// storage is the given folder when there is one.
+        /// </summary>
+        public static ConverterPDF AddConversion(string pdfUrl, string storage)
+        {
+            string projectNo = NewProject();
+            if (storage != null) AddProperty(projectNo, PropertiesType.PropertiesType.Const_TileSorceStorage, storage);
+            var row = new ConverterPDF { ID = Guid.NewGuid(), ProjectNo = projectNo, PdfUrl = pdfUrl, SharepointItemID = "12345" };
+            using (var context = TalbeNia())
+            {
+                context.ConverterPDF.AddObject(row);
+                context.SaveChanges();
+            }
+            return row;
+        }
+
         public static void AddProperty(string property, string type, string value)
         {
             using (var context = TalbeNia())

@@ -49,22 +49,6 @@ namespace BackEnd.Tests
             return (RemConverterPDFObject)Activator.GetObject(typeof(RemConverterPDFObject), "tcp://127.0.0.1:" + port + "/StationTest");
         }
 
-        /// <summary>
-        /// A conversion row of a new project; its tile storage is a temp folder when given.
-        /// </summary>
-        static Guid AddConversion(string pdfUrl, string storage)
-        {
-            string projectNo = Db.NewProject();
-            if (storage != null) Db.AddProperty(projectNo, PropertiesType.PropertiesType.Const_TileSorceStorage, storage);
-            Guid id = Guid.NewGuid();
-            using (var context = Db.TalbeNia())
-            {
-                context.ConverterPDF.AddObject(new ConverterPDF { ID = id, ProjectNo = projectNo, PdfUrl = pdfUrl, SharepointItemID = "4321" });
-                context.SaveChanges();
-            }
-            return id;
-        }
-
         static ConverterPDF Row(Guid id)
         {
             using (var context = Db.TalbeNia()) return context.ConverterPDF.Single(c => c.ID == id);
@@ -82,7 +66,7 @@ namespace BackEnd.Tests
             var silent = new TcpListener(IPAddress.Loopback, 0);
             silent.Start();
             string url = "http://127.0.0.1:" + ((IPEndPoint)silent.LocalEndpoint).Port + "/a.pdf";
-            Guid first = AddConversion(url, TempFolder()), second = AddConversion(url, TempFolder());
+            Guid first = Db.AddConversion(url, TempFolder()).ID, second = Db.AddConversion(url, TempFolder()).ID;
             using (StartStation(9191, 1))
             {
                 var remote = Remote(9191);
@@ -108,7 +92,7 @@ namespace BackEnd.Tests
         [Fact]
         public void ConversionThatFailsLeavesItsRowInErrorAndTheRunningSet()
         {
-            Guid id = AddConversion("http://127.0.0.1:1/a.pdf", null);
+            Guid id = Db.AddConversion("http://127.0.0.1:1/a.pdf", null).ID;
             Db.AddProperty(Row(id).ProjectNo, "Other", "x");
             using (StartStation(9192, 1))
             {
