@@ -41,7 +41,8 @@ namespace ImageFields
             {
                 bool png = TileFormat == ImageFormat.Png || (TileFormat == ImageFormat.AutoSelect && Image.IsAlphaPixelFormat(image.PixelFormat));
                 var format = png ? PixelFormat.Format32bppArgb : PixelFormat.Format24bppRgb;
-                var items = image.PropertyItems;
+                // The source's property items as one EXIF (TIFF) block, made once for every tile that carries it.
+                var exif = image.PropertyItems.Length == 0 ? new byte[0] : Tiff(image.PropertyItems);
                 int top = 0;
                 while ((1 << top) < Math.Max(image.Width, image.Height))
                 {
@@ -63,7 +64,7 @@ namespace ImageFields
                         }
                         // libgdiplus keeps no property items on a bitmap made in memory, so a
                         // level's items travel beside it and are written into its tiles.
-                        var tileItems = CopyMetadata || (ConversionCopyMetadata && level < top) ? items : new PropertyItem[0];
+                        var tileExif = CopyMetadata || (ConversionCopyMetadata && level < top) ? exif : new byte[0];
                         string dir = Path.Combine(folder, level.ToString());
                         Directory.CreateDirectory(dir);
                         for (int x = 0; x < width; x += TileSize)
@@ -73,7 +74,7 @@ namespace ImageFields
                                 var area = new Rectangle(x, y, Math.Min(TileSize, width - x), Math.Min(TileSize, height - y));
                                 using (var tile = Draw((Image)scaled ?? image, area, area.Width, area.Height, format))
                                 {
-                                    File.WriteAllBytes(Path.Combine(dir, (x / TileSize) + "_" + (y / TileSize) + (png ? ".png" : ".jpg")), Encode(tile, png, tileItems));
+                                    File.WriteAllBytes(Path.Combine(dir, (x / TileSize) + "_" + (y / TileSize) + (png ? ".png" : ".jpg")), Encode(tile, png, tileExif));
                                 }
                             }
                         }
@@ -104,10 +105,10 @@ namespace ImageFields
         }
 
         /// <summary>
-        /// Encodes a tile; property items go in as an EXIF block, which libgdiplus's encoders do
-        /// not write: a JPEG APP1 segment after SOI, or a PNG eXIf chunk after IHDR.
+        /// Encodes a tile; a non-empty EXIF block goes in as libgdiplus's encoders do not write it:
+        /// a JPEG APP1 segment after SOI, or a PNG eXIf chunk after IHDR.
         /// </summary>
-        private static byte[] Encode(Image tile, bool png, PropertyItem[] items)
+        private static byte[] Encode(Image tile, bool png, byte[] tiff)
         {
             byte[] bytes;
             using (var memory = new MemoryStream())
@@ -115,11 +116,10 @@ namespace ImageFields
                 tile.Save(memory, png ? System.Drawing.Imaging.ImageFormat.Png : System.Drawing.Imaging.ImageFormat.Jpeg);
                 bytes = memory.ToArray();
             }
-            if (items.Length == 0)
+            if (tiff.Length == 0)
             {
                 return bytes;
             }
-            var tiff = Tiff(items);
             var insert = new List<byte>();
             if (png)
             {
