@@ -22,9 +22,8 @@ namespace BackEnd.Tests
             // hand the data model the values of this assembly's App.config.
             var settings = (ApplicationSettingsBase)typeof(ConnectStringBuilder).Assembly
                 .GetType("TalbeNiaDataModel.Properties.Settings").GetProperty("Default").GetValue(null);
-            foreach (string group in new[] { "applicationSettings", "userSettings" })
-                foreach (SettingElement setting in ((ClientSettingsSection)ConfigurationManager.GetSection(group + "/TalbeNiaDataModel.Properties.Settings")).Settings)
-                    settings[setting.Name] = setting.Value.ValueXml.InnerText;
+            foreach (SettingElement setting in ((ClientSettingsSection)ConfigurationManager.GetSection("applicationSettings/TalbeNiaDataModel.Properties.Settings")).Settings)
+                settings[setting.Name] = setting.Value.ValueXml.InnerText;
         }
 
         /// <summary>
