@@ -240,9 +240,18 @@ namespace DZConverterLib
                     // disk.
                     if (File.Exists(DownloadFilePath) && evt.Error == null)
                     {
-                        SetState(IConverterPDF.ConverterStatus.Start);
-                        doc = new pdfTron.PDFDoc(DownloadFilePath);
-                        ConvertProcess(DownloadFilePath, ItemPath, FileName);
+                        // This runs on the download's completion thread, where an exception (a
+                        // file that is not a PDF, a failed status update) would end the process.
+                        try
+                        {
+                            SetState(IConverterPDF.ConverterStatus.Start);
+                            doc = new pdfTron.PDFDoc(DownloadFilePath);
+                            ConvertProcess(DownloadFilePath, ItemPath, FileName);
+                        }
+                        catch (Exception ex)
+                        {
+                            SendError(0, "Converter Error ", ex.ToString(), true);
+                        }
                     }
                     else
                     {
@@ -557,6 +566,7 @@ namespace DZConverterLib
                         encoder.Save(fs);
                     }
                     encoder.Frames.Clear();
+                    _image.Dispose();
                     metadata = null;
                     GC.Collect(2);
                     GC.WaitForPendingFinalizers();

@@ -133,9 +133,11 @@ namespace BackEnd.Tests
         [InlineData("no storage row", "Converter Error ", "Don't Create Directionary to Check TileSorceStorage in Properties", true)]
         [InlineData("404", "File Not Found", "File Download Error", true)]
         [InlineData("encrypted", "PDF 체크 실패 : 보안설정으로 인한 PDF 체크 실패", "Document is Encrypted", false)]
+        [InlineData("not a pdf", "Converter Error ", "pdftron.PDF.PDFDoc", true)]
         public void ErrorsReachTheCaller(string which, string errorCode, string message, bool threadStop)
         {
             var row = which == "encrypted" ? Job(TestPdf.Make(true, 0, (612, 792)))
+                    : which == "not a pdf" ? Job(System.Text.Encoding.ASCII.GetBytes("<html>not a pdf</html>"))
                     : which == "404" ? Job(null) : Job(TwoPages, withStorage: false);
             // The encrypted document is still converted: the job goes on to its end.
             var events = Run(row, which == "encrypted" ? "End" : errorCode);
@@ -149,6 +151,34 @@ namespace BackEnd.Tests
                 Assert.Equal(new[] { errorCode, "code 1230saf325 Error :", "End" }, events.Select(Name));
             else
                 Assert.Single(events);
+        }
+
+        [Fact]
+        public void TheServiceAccountGoesOnlyToTheHostThatServiceAccountHostNames()
+        {
+            // This machine asks for Basic credentials, and the tests' config names no such host.
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            string root = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
+            probe.Stop();
+            var listener = new HttpListener { AuthenticationSchemes = AuthenticationSchemes.Basic };
+            listener.Prefixes.Add(root);
+            listener.Start();
+            var users = new ConcurrentQueue<string>();
+            new Thread(() =>
+            {
+                try { while (true) { var c = listener.GetContext(); users.Enqueue(c.User.Identity.Name); c.Response.Close(); } }
+                catch (Exception) { } // the listener was closed
+            }) { IsBackground = true }.Start();
+            using (var done = new ManualResetEventSlim())
+            using (var client = new DZConverterLib.Auth.Filefactory())
+            {
+                client.DownloadCompleted += (s, e) => done.Set();
+                client.DownLoadSync(new Uri(root + "a.pdf"), Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pdf"));
+                Assert.True(done.Wait(TimeSpan.FromSeconds(30)));
+            }
+            listener.Close();
+            Assert.Empty(users);
         }
     }
 }

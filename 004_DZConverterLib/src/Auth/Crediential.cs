@@ -1,15 +1,22 @@
+using System;
+using System.Configuration;
 using System.Net;
 
 namespace DZConverterLib.Auth
 {
     /// <summary>
-    /// Returns one fixed service account regardless of the url passed in.
+    /// Returns the service account that the host's appSettings name (ServiceAccount,
+    /// ServiceAccountPassword), only for a url on the host named by ServiceAccountHost; any other
+    /// url gets no credentials.
     /// </summary>
     public static class Crediential
     {
         public static NetworkCredential GetAdminCrediential(string url)
         {
-            return new NetworkCredential("EXAMPLEDOMAIN\\serviceaccount", "<PASSWORD_PLACEHOLDER>");
+            var settings = ConfigurationManager.AppSettings;
+            if (!string.Equals(new Uri(url).Host, settings["ServiceAccountHost"], StringComparison.OrdinalIgnoreCase))
+                return null;
+            return new NetworkCredential(settings["ServiceAccount"], settings["ServiceAccountPassword"]);
         }
     }
 }
