@@ -95,17 +95,16 @@ namespace EmailClient
         /// <param name="IsHtmlMsg">본문이 HTML인지 명시하기 위함</param>
         public void SendEmailAsync(string toAddress, string ccAddress, string subject, string message, bool IsHtmlMsg)
         {
-            // _Async is never reset, so every later SendEmail call on this instance also sends in
-            // the background.
+            // _Async holds for this send only: Send resets it, so a later SendEmail call sends
+            // synchronously again.
             _Async = true;
 
             mail.To.Clear();
             mail.CC.Clear();
 
-            // Null or empty addresses are wrapped in the lists as they are. They are not filtered
-            // out the way SendEmail(string, ...) filters them, so a null entry makes the lowercase
-            // call in Send throw, and that is recorded as a failed result.
-            SendEmail(new List<string> { toAddress }, new List<string> { ccAddress }, subject, message, IsHtmlMsg);
+            // Null or empty addresses are skipped by SendEmail(string, ...), so passing no CC sends
+            // to the To address only.
+            SendEmail(toAddress, ccAddress, subject, message, IsHtmlMsg);
         }
 
         /// <summary>
@@ -164,8 +163,7 @@ namespace EmailClient
         /// <returns>발송 후 처리 값 리턴</returns>
         public SendEmailResult SendEmail(List<string> toAddress, List<string> ccAddress, string subject, string message, bool isHtmlMsg)
         {
-            // To and CC are not cleared here, so recipients left on the message by an earlier call
-            // on this instance are sent to again.
+            // Send clears To and CC first, so only these recipients get this mail.
             this.Send(toAddress, ccAddress, subject, message, isHtmlMsg);
             return _result;
         }
@@ -204,6 +202,9 @@ namespace EmailClient
             SmtpClient client;
             try
             {
+                mail.To.Clear();
+                mail.CC.Clear();
+
                 // 도메인이 없는 주소는 회사 도메인을 붙여 수신자 설정
                 List<string> LstToEmail = toAddress.Distinct()
                     .Select(e =>
@@ -215,8 +216,7 @@ namespace EmailClient
                     ).Select(e => e.addr).ToList();
 
                 // MailAddress throws FormatException for a malformed address. The catch below
-                // turns that into a failed result, and addresses added before it stay on the
-                // message.
+                // turns that into a failed result.
                 LstToEmail.ForEach(ad => mail.To.Add(new MailAddress(ad)));
 
                 // 도메인이 없는 주소는 회사 도메인을 붙여 참조자 설정
@@ -253,6 +253,7 @@ namespace EmailClient
                 else
                 {
                     client.Send(mail);                                               // 동기 발송
+                    client.Dispose();
                     _result = new SendEmailResult(true, null);                       // 발송 후 처리 값 변경
 
                     // 발송 완료 후 가비지 컬렉터로 불필요한 데이터 삭제
@@ -263,6 +264,12 @@ namespace EmailClient
             catch (Exception pEx)
             {
                 _result = new SendEmailResult(false, pEx);                           // 오류 시 발송 결과에 오류 담기
+                // A background send reports its failure through the completion event too.
+                if (_Async && EmailSendCompleted != null) EmailSendCompleted(this, _result);
+            }
+            finally
+            {
+                _Async = false;
             }
         }
 
@@ -275,8 +282,9 @@ namespace EmailClient
         {
             // 이벤트 핸들러에 내용 작성
             EventHandler<SendEmailResult> handler = EmailSendCompleted;
+            ((SmtpClient)sender).Dispose();
             if (handler != null)
-                handler(this, new SendEmailResult(true, null));
+                handler(this, new SendEmailResult(e.Error == null && !e.Cancelled, e.Error));
             // 발송 완료 후 가비지 컬렉터로 불필요한 데이터 삭제
             System.GC.Collect(2);
             System.GC.Collect(2);

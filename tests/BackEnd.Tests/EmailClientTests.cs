@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -94,6 +95,50 @@ namespace BackEnd.Tests
             }
 
             Assert.Equal(0, _server.ReceivedEmailCount);
+        }
+
+        /// <summary>Starts a background send and returns the result that EmailSendCompleted hands on.</summary>
+        static async Task<EmailClient.SendEmailResult> Completed(EmailClient.EmailClient client, Action send)
+        {
+            var completed = new TaskCompletionSource<EmailClient.SendEmailResult>();
+            client.EmailSendCompleted += (s, e) => completed.TrySetResult(e);
+            send();
+            Assert.Same(completed.Task, await Task.WhenAny(completed.Task, Task.Delay(TimeSpan.FromSeconds(20))));
+            return await completed.Task;
+        }
+
+        [Theory]
+        [InlineData("kim", null, true)]                      // no CC: the mail goes to the To address alone
+        [InlineData("kim@y", "lee@partner.example", false)]  // a recipient the server refuses
+        [InlineData("bad@@company.example", null, false)]    // a malformed address, refused before sending
+        public async Task SendEmailAsync_ReportsTheRealOutcome(string to, string cc, bool success)
+        {
+            using (var client = new EmailClient.EmailClient("sender"))
+            {
+                var result = await Completed(client, () => client.SendEmailAsync(to, cc, "subject", "body", false));
+
+                Assert.Equal(success, result.Seccess);
+                Assert.Equal(success, result.Exception == null);
+            }
+            Assert.Equal(success ? 1 : 0, _server.ReceivedEmailCount);
+            if (success) Assert.Empty(Parse(_server.ReceivedEmail.Single()).Cc);
+        }
+
+        [Fact]
+        public async Task LaterSendsOnOneInstance_AreSynchronousAndGoToTheirOwnRecipientsOnly()
+        {
+            using (var client = new EmailClient.EmailClient("sender"))
+            {
+                Assert.True((await Completed(client, () => client.SendEmailAsync("kim", "lee@partner.example", "first", "body", false))).Seccess);
+
+                var result = client.SendEmail(new List<string> { "park" }, new List<string>(), "second", "body", false);
+
+                Assert.True(result.Seccess);
+                Assert.Equal(2, _server.ReceivedEmailCount);
+            }
+            var second = _server.ReceivedEmail.Select(Parse).Single(m => m.Subject == "second");
+            Assert.Equal("park@company.example", second.To.Mailboxes.Single().Address);
+            Assert.Empty(second.Cc);
         }
     }
 }
