@@ -50,6 +50,8 @@ namespace ImageFields
         /// </summary>
         public void Dispose()
         {
+            // A second call (Close, then the end of a using block) finds the manifest written.
+            if (memoryStream == null) return;
             int maxlevel = 0;
             for (int i = 0; i < 32; i++)
             {
@@ -109,7 +111,7 @@ namespace ImageFields
                 // fragment numbers.
                 String[] splitString = e.FileName.Split('\\');
                 String[] parts = splitString[splitString.Length - 1].Split(SmoothStreamingFile.splitarray);
-                long part = SmoothStreamingFile.factor * int.Parse(parts[parts.Length - 2], CultureInfo.InvariantCulture) + int.Parse(parts[parts.Length - 2], CultureInfo.InvariantCulture);
+                long part = SmoothStreamingFile.factor * int.Parse(parts[parts.Length - 2], CultureInfo.InvariantCulture) + int.Parse(parts[parts.Length - 3], CultureInfo.InvariantCulture);
 
                 String input = splitString[splitString.Length - 3];
                 string tile = string.Empty;
@@ -120,33 +122,41 @@ namespace ImageFields
 
                 FileStream reader = new FileStream(tile + input.Substring(0, input.Length - 6) + "_" + int.Parse(splitString[splitString.Length - 2], CultureInfo.InvariantCulture).ToString("00", CultureInfo.InvariantCulture) + ".ismv", FileMode.Open, FileAccess.Read);
                 BinaryReader BinReader = new BinaryReader(reader);
-                // The trailing four bytes hold a big-endian length, and the fragment table is
-                // found by counting back from the end of the file.
-                BinReader.BaseStream.Seek(-4, SeekOrigin.End);
-                int length = IPAddress.NetworkToHostOrder(BinReader.ReadInt32());
-                BinReader.BaseStream.Seek(-length + 28, SeekOrigin.End);
-                int numofparts = IPAddress.NetworkToHostOrder(BinReader.ReadInt32());
-                long offset = 0;
-                for (int j = 0; j < numofparts; j++)
+                // The file is closed in finally too, when a read or seek below throws.
+                try
                 {
-                    // Table entries are big-endian, so each one goes through NetworkToHostOrder.
-                    long partnr = IPAddress.NetworkToHostOrder(BinReader.ReadInt64());
-                    offset = IPAddress.NetworkToHostOrder(BinReader.ReadInt64());
-                    if (partnr == part)
+                    // The trailing four bytes hold a big-endian length, and the fragment table is
+                    // found by counting back from the end of the file.
+                    BinReader.BaseStream.Seek(-4, SeekOrigin.End);
+                    int length = IPAddress.NetworkToHostOrder(BinReader.ReadInt32());
+                    BinReader.BaseStream.Seek(-length + 28, SeekOrigin.End);
+                    int numofparts = IPAddress.NetworkToHostOrder(BinReader.ReadInt32());
+                    long offset = 0;
+                    for (int j = 0; j < numofparts; j++)
                     {
-                        break;
+                        // Table entries are big-endian, so each one goes through NetworkToHostOrder.
+                        long partnr = IPAddress.NetworkToHostOrder(BinReader.ReadInt64());
+                        offset = IPAddress.NetworkToHostOrder(BinReader.ReadInt64());
+                        if (partnr == part)
+                        {
+                            break;
+                        }
+                        BinReader.BaseStream.Seek(0x03, SeekOrigin.Current);
                     }
-                    BinReader.BaseStream.Seek(0x03, SeekOrigin.Current);
+                    BinReader.BaseStream.Seek(offset + 64, SeekOrigin.Begin);
+                    int len = IPAddress.NetworkToHostOrder(BinReader.ReadInt32());
+                    BinReader.ReadInt32();
+                    byte[] bytesFromFile = new byte[len];
+                    reader.Read(bytesFromFile, 0, len);
+                    MemoryStream input2 = new MemoryStream(bytesFromFile);
+                    e.Stream = input2;
+                    BinReader.Close();
+                    reader.Close();
                 }
-                BinReader.BaseStream.Seek(offset + 64, SeekOrigin.Begin);
-                int len = IPAddress.NetworkToHostOrder(BinReader.ReadInt32());
-                BinReader.ReadInt32();
-                byte[] bytesFromFile = new byte[len];
-                reader.Read(bytesFromFile, 0, len);
-                MemoryStream input2 = new MemoryStream(bytesFromFile);
-                e.Stream = input2;
-                BinReader.Close();
-                reader.Close();
+                finally
+                {
+                    reader.Close();
+                }
             }
         }
 
@@ -181,7 +191,9 @@ namespace ImageFields
                 e.Stream = new FileStream(Path.ChangeExtension(this.rootFileName, "ismc"), FileMode.Create);
                 return;
             }
-            // The same buffer is reused for every tile, so writing starts again at the beginning.
+            // The same buffer is reused for every tile, so it is emptied and writing starts again at
+            // the beginning.
+            this.memoryStream.SetLength(0);
             this.memoryStream.Position = 0;
             e.Stream = this.memoryStream;
         }
