@@ -22,6 +22,7 @@ namespace TalbeNia.Toolkit.GuidGenerator
             // One character is produced per byte, so 32 bytes give the 32 hex digits a Guid needs.
             data = new byte[32];
             crypto.GetNonZeroBytes(data);
+            crypto.Dispose();
 
             var result = new StringBuilder(32);
 
