@@ -15,15 +15,20 @@ using Status = IConverterPDF.ConverterStatus;
 
 namespace BackEnd.Tests
 {
-    /// <summary>Serves the bytes put under a path on 127.0.0.1 at a free port; 404 for any other path.</summary>
+    /// <summary>Serves the bytes put under a path on 127.0.0.1 at a free port; 404 for any other path.
+    /// With Basic, only requests that log in are served, and their user names are kept in Users.</summary>
     public sealed class PdfServer : IDisposable
     {
         public readonly ConcurrentDictionary<string, byte[]> Files = new ConcurrentDictionary<string, byte[]>();
+        public readonly ConcurrentQueue<string> Users = new ConcurrentQueue<string>();
         public readonly string Root;
         readonly HttpListener listener = new HttpListener();
 
-        public PdfServer()
+        public PdfServer() : this(AuthenticationSchemes.Anonymous) { }
+
+        internal PdfServer(AuthenticationSchemes schemes)
         {
+            listener.AuthenticationSchemes = schemes;
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             Root = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
@@ -40,6 +45,7 @@ namespace BackEnd.Tests
         void Serve(HttpListenerContext context)
         {
             byte[] body;
+            if (context.User != null) Users.Enqueue(context.User.Identity.Name);
             context.Response.StatusCode = Files.TryGetValue(context.Request.Url.AbsolutePath, out body) ? 200 : 404;
             if (body != null) context.Response.OutputStream.Write(body, 0, body.Length);
             context.Response.Close();
@@ -157,28 +163,15 @@ namespace BackEnd.Tests
         public void TheServiceAccountGoesOnlyToTheHostThatServiceAccountHostNames()
         {
             // This machine asks for Basic credentials, and the tests' config names no such host.
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            string root = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
-            probe.Stop();
-            var listener = new HttpListener { AuthenticationSchemes = AuthenticationSchemes.Basic };
-            listener.Prefixes.Add(root);
-            listener.Start();
-            var users = new ConcurrentQueue<string>();
-            new Thread(() =>
-            {
-                try { while (true) { var c = listener.GetContext(); users.Enqueue(c.User.Identity.Name); c.Response.Close(); } }
-                catch (Exception) { } // the listener was closed
-            }) { IsBackground = true }.Start();
+            using (var asking = new PdfServer(AuthenticationSchemes.Basic))
             using (var done = new ManualResetEventSlim())
             using (var client = new DZConverterLib.Auth.Filefactory())
             {
                 client.DownloadCompleted += (s, e) => done.Set();
-                client.DownLoadSync(new Uri(root + "a.pdf"), Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pdf"));
+                client.DownLoadSync(new Uri(asking.Root + "a.pdf"), Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pdf"));
                 Assert.True(done.Wait(TimeSpan.FromSeconds(30)));
+                Assert.Empty(asking.Users);
             }
-            listener.Close();
-            Assert.Empty(users);
         }
     }
 }
