@@ -21,5 +21,5 @@ GRANT ALL PRIVILEGES ON *.* TO 'talbenia'@'127.0.0.1';
 GRANT ALL PRIVILEGES ON *.* TO 'talbenia'@'localhost';
 CREATE DATABASE IF NOT EXISTS TalbeNia;
 SQL
-cat "$root"/003_TalbeNiaDataModel/sql/{TalbeNia,Seed}.sql | mariadb TalbeNia
+cat "$root"/TalbeNiaDataModel/sql/{TalbeNia,Seed}.sql | mariadb TalbeNia
 echo "MariaDB ready on 127.0.0.1:3306 (database TalbeNia, user talbenia)"
