@@ -108,7 +108,7 @@ namespace DZConverterLib
                 {
                     ThreadStop = ThreadStop,
                     ConverterID = this.ConverterItem.ID,
-                    _Exception = _Exception,
+                    Exception = _Exception,
                     ErrorCode = ErrorCode,
                     Level = Level
                 });

@@ -8,7 +8,7 @@ namespace ConverterStation.Remoting
     /// </summary>
     public class ServiceItem
     {
-        public RemConverterPDFObject RemotingSerivce { get; set; }
+        public RemConverterPDFObject RemotingService { get; set; }
         public Guid ServiceID { get; set; }
     }
 }

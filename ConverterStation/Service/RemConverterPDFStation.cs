@@ -47,10 +47,10 @@ namespace ConverterStation.Service
             _multiProcessCount = _service.MultiProcessCount;
             _channel = new TcpChannel(_service.ServicePort);
             ChannelServices.RegisterChannel(_channel, false);
-            _serviceItem = new ServiceItem { ServiceID = serviceID, RemotingSerivce = new RemConverterPDFObject() };
-            RemotingServices.Marshal(_serviceItem.RemotingSerivce, _service.ServiceAddress);
+            _serviceItem = new ServiceItem { ServiceID = serviceID, RemotingService = new RemConverterPDFObject() };
+            RemotingServices.Marshal(_serviceItem.RemotingService, _service.ServiceAddress);
             // The sponsor renews the object's lease for as long as the station runs.
-            _sponsor.Register(_serviceItem.RemotingSerivce);
+            _sponsor.Register(_serviceItem.RemotingService);
             Cache.Attach(this);
         }
 
@@ -152,7 +152,7 @@ namespace ConverterStation.Service
 
         private void Converter_ConverterMakeError(object sender, MakeConverterErrorArgs e)
         {
-            _log.Write(string.Format("Converter {0} error {1} : {2}", e.ConverterID, e.ErrorCode, e._Exception));
+            _log.Write(string.Format("Converter {0} error {1} : {2}", e.ConverterID, e.ErrorCode, e.Exception));
             if (!e.ThreadStop) return;
             lock (_lock)
             {
@@ -162,7 +162,7 @@ namespace ConverterStation.Service
                 UpdateRow(e.ConverterID, row =>
                 {
                     row.Status = (int)FinalStatus.Error;
-                    row.Exception = e._Exception;
+                    row.Exception = e.Exception;
                     row.EndDateTime = DateTime.Now;
                 });
                 StartWaiting();
@@ -239,7 +239,7 @@ namespace ConverterStation.Service
         public void Dispose()
         {
             _sponsor.Close();
-            RemotingServices.Disconnect(_serviceItem.RemotingSerivce);
+            RemotingServices.Disconnect(_serviceItem.RemotingService);
             ChannelServices.UnregisterChannel(_channel);
         }
     }

@@ -31,15 +31,15 @@ namespace DZConverterLib.Event
             get { return _ErrorCode; }
             set { _ErrorCode = value; }
         }
-        private string __Exception;
+        private string _Exception;
 
         /// <summary>
         /// Holds the exception as text rather than as an object.
         /// </summary>
-        public string _Exception
+        public string Exception
         {
-            get { return __Exception; }
-            set { __Exception = value; }
+            get { return _Exception; }
+            set { _Exception = value; }
         }
 
     }

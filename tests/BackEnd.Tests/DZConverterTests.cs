@@ -105,7 +105,7 @@ namespace BackEnd.Tests
             var error = (MakeConverterErrorArgs)events[0];
             Assert.True(error.ThreadStop);
             Assert.Equal(row.ID, error.ConverterID);
-            Assert.Contains("PresentationCore", error._Exception);
+            Assert.Contains("PresentationCore", error.Exception);
             Assert.Same(row, ((EndConverterEventArgs)events[1]).ConverterPDF);
             using (var context = Db.TalbeNia())
             {
@@ -150,7 +150,7 @@ namespace BackEnd.Tests
 
             var error = (MakeConverterErrorArgs)events[0];
             Assert.Equal(errorCode, error.ErrorCode);
-            Assert.Contains(message, error._Exception);
+            Assert.Contains(message, error.Exception);
             Assert.Equal(threadStop, error.ThreadStop);
             Assert.Equal(row.ID, error.ConverterID);
             if (which == "encrypted")
