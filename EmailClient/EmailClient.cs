@@ -207,13 +207,7 @@ namespace EmailClient
 
                 // 도메인이 없는 주소는 회사 도메인을 붙여 수신자 설정
                 List<string> LstToEmail = toAddress.Distinct()
-                    .Select(e =>
-                        new
-                        {
-                            add = e,
-                            addr = e.ToLower().IndexOf("@") < 0 ? e + "@" + _CompanyAddress : e
-                        }
-                    ).Select(e => e.addr).ToList();
+                    .Select(e => e.ToLower().IndexOf("@") < 0 ? e + "@" + _CompanyAddress : e).ToList();
 
                 // MailAddress throws FormatException for a malformed address. The catch below
                 // turns that into a failed result.
@@ -221,11 +215,7 @@ namespace EmailClient
 
                 // 도메인이 없는 주소는 회사 도메인을 붙여 참조자 설정
                 List<string> LstCcEmail = ccAddress.Distinct()
-                    .Select(e => new
-                    {
-                        add = e,
-                        addr = e.ToLower().IndexOf("@") < 0 ? e + "@" + _CompanyAddress : e
-                    }).Select(e => e.addr).ToList();
+                    .Select(e => e.ToLower().IndexOf("@") < 0 ? e + "@" + _CompanyAddress : e).ToList();
 
                 LstCcEmail.ForEach(ad => mail.CC.Add(new MailAddress(ad)));
 

@@ -37,8 +37,7 @@ namespace TalbeNia.Toolkit.GuidGenerator
             // that the "D" format requires.
             string guidValue = result.ToString(0, 8) + "-" + result.ToString(8, 4) + "-" + result.ToString(12, 4) + "-"
                                + result.ToString(16, 4) + "-" + result.ToString(20, 12);
-            Guid retVal = Guid.ParseExact(guidValue, "D");
-            return retVal;
+            return Guid.ParseExact(guidValue, "D");
         }
     }
 }
