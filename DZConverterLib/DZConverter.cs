@@ -132,10 +132,10 @@ namespace DZConverterLib
                     var properties = _context.Properties.Where(pro=>pro.Property==this.ConverterItem.ProjectNo);
                     if (properties.Count()>0)
                     {
-                        var temp = properties.Where(t =>t.Type == "TileSorceStorage").ToList();
-                        if(temp.Count>0)
+                        var tileStorage = properties.Where(t =>t.Type == PropertiesType.PropertiesType.Const_TileSorceStorage).ToList();
+                        if(tileStorage.Count>0)
                         {
-                            this.DownloadDir_PDF = temp.First().Value;
+                            this.DownloadDir_PDF = tileStorage.First().Value;
                             if(!Directory.Exists(this.DownloadDir_PDF))
                             {
                                 Directory.CreateDirectory(this.DownloadDir_PDF);
@@ -406,7 +406,7 @@ namespace DZConverterLib
                     // ".xml", for example 3\3.jpg becomes 3\3.xml. Replace acts on every ".jpg" in
                     // the full path, not only the extension. The source JPEG is deleted only after
                     // Create returns.
-                    imageFields.Create(imgfile.FullName, imgfile.FullName.ToString().Replace(".jpg", ".xml"));
+                    imageFields.Create(imgfile.FullName, imgfile.FullName.Replace(".jpg", ".xml"));
 
                     Debug.WriteLine("!!! DeepImage filename : " + convertFile);
 
@@ -630,7 +630,7 @@ namespace DZConverterLib
             {
                 if (imgFile.Exists)
                 {
-                    imageFields.Create(imgFile.FullName, imgFile.FullName.ToString().Replace(".jpg", ".xml"));
+                    imageFields.Create(imgFile.FullName, imgFile.FullName.Replace(".jpg", ".xml"));
                     imgFile.Delete();
                 }
                 else
