@@ -148,8 +148,7 @@ namespace ImageFields
                     BinReader.ReadInt32();
                     byte[] bytesFromFile = new byte[len];
                     reader.Read(bytesFromFile, 0, len);
-                    MemoryStream input2 = new MemoryStream(bytesFromFile);
-                    e.Stream = input2;
+                    e.Stream = new MemoryStream(bytesFromFile);
                     BinReader.Close();
                     reader.Close();
                 }
@@ -207,13 +206,13 @@ namespace ImageFields
             // the levels stay apart in the switch.
             for (int i = 0; i <= maxlevel; i++)
             {
-                var name1 = new XElement(ns + "param",
+                var trackIdParam = new XElement(ns + "param",
                                new XAttribute("name", "trackID"), new XAttribute("value", "1"), new XAttribute("valuetype", "data"));
-                var name2 = new XElement(ns + "param",
+                var trackNameParam = new XElement(ns + "param",
                               new XAttribute("name", "trackName"), new XAttribute("value", "tile"), new XAttribute("valuetype", "data"));
-                var name3 = new XElement(ns + "video",
-                    new XAttribute("src", Path.GetFileName(GetFileName(i))), new XAttribute("systemBitrate", 100 + i), name1, name2);
-                videoElement.Add(name3);
+                var video = new XElement(ns + "video",
+                    new XAttribute("src", Path.GetFileName(GetFileName(i))), new XAttribute("systemBitrate", 100 + i), trackIdParam, trackNameParam);
+                videoElement.Add(video);
             }
 
             var bodyElement = new XElement(ns + "body", videoElement);
