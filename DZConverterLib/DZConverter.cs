@@ -52,7 +52,7 @@ namespace DZConverterLib
         private string _downloadDir;
         private int _pageCount;
         private DataModel.ConverterPDF _converterItem;
-        private List<Task<string>> _Task=new List<Task<string>>();
+        private List<Task<string>> _Tasks=new List<Task<string>>();
         private pdfTron.PDFDoc doc;
         private EntityCollection<DataModel.DocPage> pageSet;
         #endregion Field
@@ -570,13 +570,13 @@ namespace DZConverterLib
                     GC.WaitForPendingFinalizers();
                     // ImageName is declared inside the loop body, so each task captures the path
                     // of its own page.
-                    _Task.Add(Task.Factory.StartNew<string>(() => ConvertDeepImage(ImageName)));                    
+                    _Tasks.Add(Task.Factory.StartNew<string>(() => ConvertDeepImage(ImageName)));                    
                     // Waits for all queued tile tasks on every tenth page and on page pageCount,
-                    // so rendering does not run far ahead of tiling. _Task keeps finished tasks
+                    // so rendering does not run far ahead of tiling. _Tasks keeps finished tasks
                     // too, so each wait also covers tasks that have already finished.
                     if (currentPageNumber == pageCount || currentPageNumber % 10 == 0)
                     {
-                        Task.WaitAll(_Task.ToArray());
+                        Task.WaitAll(_Tasks.ToArray());
                     }                  
                 }
                 }catch(Exception ex){
@@ -586,13 +586,13 @@ namespace DZConverterLib
                 }
                 finally { }
             }
-            Task.WaitAll(_Task.ToArray());
+            Task.WaitAll(_Tasks.ToArray());
             // A page counts as converted only when its tiling task returned an empty string. Any
             // message counts as a failure.
-            count = _Task.Where(r => r.Result.Count() == 0).Count();
+            count = _Tasks.Where(r => r.Result.Count() == 0).Count();
             if (count != pageCount)
             {
-                var messages = _Task.Select(task => new { task = task, value = task.Result}).Where(a=>a.task.Result.Count()>0).Select(
+                var messages = _Tasks.Select(task => new { task = task, value = task.Result}).Where(a=>a.task.Result.Count()>0).Select(
                                         a => new {message = string.Join(",", a.value) });
                 
                 SendError(0, "Converter Error code(21324) : Page Count Error", string.Join(",",messages),true);
@@ -600,8 +600,8 @@ namespace DZConverterLib
             }
             else
             {
-                _Task.ForEach(f => f.Dispose());
-                _Task.Clear();
+                _Tasks.ForEach(f => f.Dispose());
+                _Tasks.Clear();
                 GC.Collect(2);
                 GC.Collect(2);
             }
