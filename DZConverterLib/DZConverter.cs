@@ -660,19 +660,19 @@ namespace DZConverterLib
                 {
                     // Documents are matched on the source PDF URL, so a second conversion of the
                     // same URL updates the same DocInfo.
-                    var DocInfo = _context.DocInfo.Where(info => info.OrginPDFUrl == this.ConverterItem.PdfUrl);
-                    if (DocInfo.Count() > 0)
+                    var docInfos = _context.DocInfo.Where(info => info.OrginPDFUrl == this.ConverterItem.PdfUrl);
+                    if (docInfos.Count() > 0)
                     {
                         Stopwatch watch = new Stopwatch();
                         watch.Start();
-                        var doc=DocInfo.First();
-                        doc.SharepointItemID = ConverterItem.SharepointItemID;
-                        doc.PageCount = pageCount;
+                        var docInfo=docInfos.First();
+                        docInfo.SharepointItemID = ConverterItem.SharepointItemID;
+                        docInfo.PageCount = pageCount;
                         // Every collected page gets this DocInfo's Id before the comparison,
                         // because DocInfo_Id is part of the compared values.
                         pageSet.AsParallel().ForAll((DataModel.DocPage p) =>
                         {
-                            p.DocInfo_Id = doc.Id;
+                            p.DocInfo_Id = docInfo.Id;
                         });
                         var newPages = pageSet.Select(newinfo => new
                                     {
@@ -681,7 +681,7 @@ namespace DZConverterLib
                                         PageWidth = newinfo.PageWidth,
                                         PageHeight = newinfo.PageHeight
                                     });
-                        var oldPages = doc.DocPage.Select(oldinfo => new
+                        var oldPages = docInfo.DocPage.Select(oldinfo => new
                                     {
                                         PageNumber = oldinfo.PageNumber,
                                         DocInfo_Id = oldinfo.DocInfo_Id,
@@ -695,7 +695,7 @@ namespace DZConverterLib
                         var exceptlist = oldPages.Except(newPages).ToList();
                         foreach (var item in exceptlist)
                         {
-                            var itemhandler = doc.DocPage.Where(p => p.PageNumber == item.PageNumber).First();
+                            var itemhandler = docInfo.DocPage.Where(p => p.PageNumber == item.PageNumber).First();
                             _context.DocPage.DeleteObject(itemhandler);
                         }
                         _context.SaveChanges();
@@ -712,7 +712,7 @@ namespace DZConverterLib
                             }
                             else
                             {
-                                doc.DocPage.Add(pageSet.Where(p=>p.PageNumber==item.PageNumber).First());
+                                docInfo.DocPage.Add(pageSet.Where(p=>p.PageNumber==item.PageNumber).First());
                             }
                         }
                         _context.SaveChanges();
